@@ -60,6 +60,8 @@ namespace vidgrab_NET
         void OnDVDiscontinuity([In, Out] ref bool DeliverNewFrame);
         [DispId(0xe1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OnEnumerateWindows([In] int WindowHandle, [MarshalAs(UnmanagedType.BStr), In] string WindowName, [MarshalAs(UnmanagedType.BStr), In] string WindowClass);
+        [DispId(0xe2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnFrameCaptureCompleted([In] int DestType, [In] int DestFlags, [In] int Format, [In] uint FrameNumber, [In] double TimestampMs, [In] TxFrameCaptureDest DetectedDestType, [MarshalAs(UnmanagedType.BStr), In] string DetectedFileName, [In] bool Success, [In] int CaptureID);
         [DispId(0xe3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OnFrameOverlayUsingDC([In] int Dc, [In] uint FrameNumber, [In] double FrameTime, [In] int FrameId);
         [DispId(0xe4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -74,12 +76,18 @@ namespace vidgrab_NET
         void OnKeyPress([In] int VideoWindow, [In, Out] ref short Key, [In] int PhysicalKey);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xe8)]
         void OnLastCommandCompleted();
+        [DispId(0xea), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnLog([In] TxLogType LogType, [MarshalAs(UnmanagedType.BStr), In] string FunctionName, [MarshalAs(UnmanagedType.BStr), In] string ErrorInfo);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xeb)]
         void OnMotionDetected([In] double GlobalMotionRatio, [In] int MaxMotionCellX, [In] int MaxMotionCellY, [In] int FrameBitmapHandle, [In] uint FrameNumber, [In] double FrameTime, [In] int FrameId, [In, Out] ref bool CaptureFrame);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xec)]
         void OnMotionNotDetected([In] int FrameBitmapHandle, [In] uint FrameNumber, [In] double FrameTime, [In] int FrameId, [In, Out] ref bool CaptureFrame);
+        [DispId(0xed), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnMouseDown([In] int MouseButton, [In] TxMouseButton ButtonType, [In] int XPos, [In] int YPos);
         [DispId(0xee), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OnMouseMove([In] int VideoWindow, [In] int x, [In] int y);
+        [DispId(0xef), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnMouseUp([In] int MouseButton, [In] TxMouseButton ButtonType, [In] int XPos, [In] int YPos);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xf0)]
         void OnNoVideoDevices();
         [DispId(0xf1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -94,6 +102,14 @@ namespace vidgrab_NET
         void OnPlayerUpdateTrackbarPosition([In] uint FrameNumber, [In] double FrameTime, [In] int FrameId);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xf6)]
         void OnPreviewStarted();
+        [DispId(0xf7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnPlayerStateChanged([In] TxPlayerState oldState, [In] TxPlayerState newState);
+        [DispId(0xf8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnAuthenticationNeeded([In] TxAuthenticationType Type, [MarshalAs(UnmanagedType.BStr), In] string Realm, [MarshalAs(UnmanagedType.BStr), In] string Path, [MarshalAs(UnmanagedType.BStr), In, Out] ref string User, [MarshalAs(UnmanagedType.BStr), In, Out] ref string Pwd);
+        [DispId(0xf9), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnRawAudioSample([In] int hAudioMem, [In] int Width, [In] int Height, [In] TxFormatType Format, [In] int Channels, [In] int BitCount, [In] double timestamp, [In] double SampleLength);
+        [DispId(0xfa), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnRawVideoSample([In] int hVideoMem, [In] int Width, [In] int Height, [In] TxFormatType Format, [In] int Orientation, [In] int BitCount, [In] double timestamp, [In] double FrameDuration);
         [DispId(0xfb), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OnRecordingCompleted([MarshalAs(UnmanagedType.BStr), In] string FileName, [In] bool Success);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xfc)]
