@@ -61,7 +61,7 @@ namespace vidgrab_NET
         [DispId(0xe1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OnEnumerateWindows([In] int WindowHandle, [MarshalAs(UnmanagedType.BStr), In] string WindowName, [MarshalAs(UnmanagedType.BStr), In] string WindowClass);
         [DispId(0xe2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void OnFrameCaptureCompleted([In] int DestType, [In] int DestFlags, [In] int Format, [In] uint FrameNumber, [In] double TimestampMs, [In] TxFrameCaptureDest DetectedDestType, [MarshalAs(UnmanagedType.BStr), In] string DetectedFileName, [In] bool Success, [In] int CaptureID);
+        void OnFrameCaptureCompleted([In] int FrameBitmapHandle, [In] int BitmapWidth, [In] int BitmapHeight, [In] uint FrameNumber, [In] double FrameTime, [In] TxFrameCaptureDest DestType, [MarshalAs(UnmanagedType.BStr), In] string FileName, [In] bool Success, [In] int FrameId);
         [DispId(0xe3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OnFrameOverlayUsingDC([In] int Dc, [In] uint FrameNumber, [In] double FrameTime, [In] int FrameId);
         [DispId(0xe4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -77,17 +77,17 @@ namespace vidgrab_NET
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xe8)]
         void OnLastCommandCompleted();
         [DispId(0xea), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void OnLog([In] TxLogType LogType, [MarshalAs(UnmanagedType.BStr), In] string FunctionName, [MarshalAs(UnmanagedType.BStr), In] string ErrorInfo);
+        void OnLog([In] TxLogType LogType, [MarshalAs(UnmanagedType.BStr), In] string Severity, [MarshalAs(UnmanagedType.BStr), In] string InfoMsg);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xeb)]
         void OnMotionDetected([In] double GlobalMotionRatio, [In] int MaxMotionCellX, [In] int MaxMotionCellY, [In] int FrameBitmapHandle, [In] uint FrameNumber, [In] double FrameTime, [In] int FrameId, [In, Out] ref bool CaptureFrame);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xec)]
         void OnMotionNotDetected([In] int FrameBitmapHandle, [In] uint FrameNumber, [In] double FrameTime, [In] int FrameId, [In, Out] ref bool CaptureFrame);
         [DispId(0xed), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void OnMouseDown([In] int MouseButton, [In] TxMouseButton ButtonType, [In] int XPos, [In] int YPos);
+        void OnMouseDown([In] int VideoWindow, [In] TxMouseButton Button, [In] int x, [In] int y);
         [DispId(0xee), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OnMouseMove([In] int VideoWindow, [In] int x, [In] int y);
         [DispId(0xef), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void OnMouseUp([In] int MouseButton, [In] TxMouseButton ButtonType, [In] int XPos, [In] int YPos);
+        void OnMouseUp([In] int VideoWindow, [In] TxMouseButton Button, [In] int x, [In] int y);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xf0)]
         void OnNoVideoDevices();
         [DispId(0xf1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -103,13 +103,13 @@ namespace vidgrab_NET
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xf6)]
         void OnPreviewStarted();
         [DispId(0xf7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void OnPlayerStateChanged([In] TxPlayerState oldState, [In] TxPlayerState newState);
+        void OnPlayerStateChanged([In] TxPlayerState OldPlayerState, [In] TxPlayerState NewPlayerState);
         [DispId(0xf8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void OnAuthenticationNeeded([In] TxAuthenticationType Type, [MarshalAs(UnmanagedType.BStr), In] string Realm, [MarshalAs(UnmanagedType.BStr), In] string Path, [MarshalAs(UnmanagedType.BStr), In, Out] ref string User, [MarshalAs(UnmanagedType.BStr), In, Out] ref string Pwd);
+        void OnAuthenticationNeeded([In] TxAuthenticationType AuthenticationType, [MarshalAs(UnmanagedType.BStr), In] string Realm, [MarshalAs(UnmanagedType.BStr), In] string Server, [MarshalAs(UnmanagedType.BStr), In, Out] ref string UserName, [MarshalAs(UnmanagedType.BStr), In, Out] ref string Password);
         [DispId(0xf9), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void OnRawAudioSample([In] int hAudioMem, [In] int Width, [In] int Height, [In] TxFormatType Format, [In] int Channels, [In] int BitCount, [In] double timestamp, [In] double SampleLength);
+        void OnRawAudioSample([In] int pSampleBuffer, [In] int SampleBufferSize, [In] int SampleDataLength, [In] TxFormatType FormatType, [In] int pFormat, [In] int pWaveFormatEx, [In] double SampleStartTime, [In] double SampleStopTime);
         [DispId(0xfa), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void OnRawVideoSample([In] int hVideoMem, [In] int Width, [In] int Height, [In] TxFormatType Format, [In] int Orientation, [In] int BitCount, [In] double timestamp, [In] double FrameDuration);
+        void OnRawVideoSample([In] int pSampleBuffer, [In] int SampleBufferSize, [In] int SampleDataLength, [In] TxFormatType FormatType, [In] int pFormat, [In] int pBitmapInfoHeader, [In] double SampleStartTime, [In] double SampleStopTime);
         [DispId(0xfb), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OnRecordingCompleted([MarshalAs(UnmanagedType.BStr), In] string FileName, [In] bool Success);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xfc)]
