@@ -875,23 +875,23 @@ namespace Axvidgrab_NET{
             }
         }
         internal void RaiseOnOnVideoDeviceSelected(object sender, System.EventArgs e){
-            if ((this.a != null)){
-                this.a(sender, e);
+            if ((this.notificationHandler1 != null)){
+                this.notificationHandler1(sender, e);
             }
         }
         internal void RaiseOnOnVideoFromBitmapsNextFrameNeeded(object sender, IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEvent e){
-            if ((this.b != null)){
-                this.b(sender, e);
+            if ((this.onVideoFromBitmapsNextFrameNeeded != null)){
+                this.onVideoFromBitmapsNextFrameNeeded(sender, e);
             }
         }
         internal void RaiseOnOnResize(object sender, System.EventArgs e){
-            if ((this.c != null)){
-                this.c(sender, e);
+            if ((this.notificationHandler2 != null)){
+                this.notificationHandler2(sender, e);
             }
         }
         internal void RaiseOnOnCanResize(object sender, IVideoGrabberNETEvents_OnCanResizeEvent e){
-            if ((this.d != null)){
-                this.d(sender, e);
+            if ((this.onCanResize != null)){
+                this.onCanResize(sender, e);
             }
         }
     }

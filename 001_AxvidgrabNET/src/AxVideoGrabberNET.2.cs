@@ -9,6 +9,363 @@ namespace Axvidgrab_NET
     {
         
         /// <summary>
+        /// Occurs when a video device is selected.
+        /// </summary>
+        public event System.EventHandler OnVideoDeviceSelected
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.notificationHandler1 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler1, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.notificationHandler1 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler1, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when the video from bitmaps needs its next frame.
+        /// </summary>
+        public event IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler OnVideoFromBitmapsNextFrameNeeded
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.onVideoFromBitmapsNextFrameNeeded = ((IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler)(System.Delegate.Combine(this.onVideoFromBitmapsNextFrameNeeded, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.onVideoFromBitmapsNextFrameNeeded = ((IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler)(System.Delegate.Remove(this.onVideoFromBitmapsNextFrameNeeded, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when the control is resized.
+        /// </summary>
+        public event System.EventHandler OnResize
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.notificationHandler2 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler2, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.notificationHandler2 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler2, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs before the control is resized; a handler may refuse the new size.
+        /// </summary>
+        public event IVideoGrabberNETEvents_OnCanResizeEventHandler OnCanResize
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.onCanResize = ((IVideoGrabberNETEvents_OnCanResizeEventHandler)(System.Delegate.Combine(this.onCanResize, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.onCanResize = ((IVideoGrabberNETEvents_OnCanResizeEventHandler)(System.Delegate.Remove(this.onCanResize, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when the control asks for its minimum and maximum size.
+        /// </summary>
+        public event IVideoGrabberNETEvents_OnConstrainedResizeEventHandler OnConstrainedResize
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.onConstrainedResize = ((IVideoGrabberNETEvents_OnConstrainedResizeEventHandler)(System.Delegate.Combine(this.onConstrainedResize, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.onConstrainedResize = ((IVideoGrabberNETEvents_OnConstrainedResizeEventHandler)(System.Delegate.Remove(this.onConstrainedResize, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when the duration of an AVI file has been updated.
+        /// </summary>
+        public event IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler OnAVIDurationUpdated
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.onAVIDurationUpdated = ((IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler)(System.Delegate.Combine(this.onAVIDurationUpdated, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.onAVIDurationUpdated = ((IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler)(System.Delegate.Remove(this.onAVIDurationUpdated, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when an audio device is selected.
+        /// </summary>
+        public event System.EventHandler OnAudioDeviceSelected
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.notificationHandler3 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler3, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.notificationHandler3 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler3, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when the audio peak levels have been measured.
+        /// </summary>
+        public event IVideoGrabberNETEvents_OnAudioPeakEventHandler OnAudioPeak
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.onAudioPeak = ((IVideoGrabberNETEvents_OnAudioPeakEventHandler)(System.Delegate.Combine(this.onAudioPeak, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.onAudioPeak = ((IVideoGrabberNETEvents_OnAudioPeakEventHandler)(System.Delegate.Remove(this.onAudioPeak, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when the count of backtimed frames is reached.
+        /// </summary>
+        public event System.EventHandler OnBacktimedFramesCountReached
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.notificationHandler4 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler4, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.notificationHandler4 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler4, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs while bitmaps are being loaded.
+        /// </summary>
+        public event IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler OnBitmapsLoadingProgress
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.onBitmapsLoadingProgress = ((IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler)(System.Delegate.Combine(this.onBitmapsLoadingProgress, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.onBitmapsLoadingProgress = ((IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler)(System.Delegate.Remove(this.onBitmapsLoadingProgress, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when the video window is clicked.
+        /// </summary>
+        public event System.EventHandler OnClick
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.notificationHandler5 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler5, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.notificationHandler5 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler5, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when the video window is double-clicked.
+        /// </summary>
+        public event System.EventHandler OnDblClick
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.notificationHandler6 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler6, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.notificationHandler6 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler6, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when a network client connects or disconnects.
+        /// </summary>
+        public event IVideoGrabberNETEvents_OnClientConnectionEventHandler OnClientConnection
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.onClientConnection = ((IVideoGrabberNETEvents_OnClientConnectionEventHandler)(System.Delegate.Combine(this.onClientConnection, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.onClientConnection = ((IVideoGrabberNETEvents_OnClientConnectionEventHandler)(System.Delegate.Remove(this.onClientConnection, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when the color key changes.
+        /// </summary>
+        public event IVideoGrabberNETEvents_OnColorKeyChangeEventHandler OnColorKeyChange
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.onColorKeyChange = ((IVideoGrabberNETEvents_OnColorKeyChangeEventHandler)(System.Delegate.Combine(this.onColorKeyChange, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.onColorKeyChange = ((IVideoGrabberNETEvents_OnColorKeyChangeEventHandler)(System.Delegate.Remove(this.onColorKeyChange, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when the data of the preallocated file has been copied.
+        /// </summary>
+        public event IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler OnCopyPreallocDataCompleted
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.onCopyPreallocDataCompleted = ((IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler)(System.Delegate.Combine(this.onCopyPreallocDataCompleted, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.onCopyPreallocDataCompleted = ((IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler)(System.Delegate.Remove(this.onCopyPreallocDataCompleted, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs while the data of the preallocated file is being copied.
+        /// </summary>
+        public event IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler OnCopyPreallocDataProgress
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.onCopyPreallocDataProgress = ((IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler)(System.Delegate.Combine(this.onCopyPreallocDataProgress, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.onCopyPreallocDataProgress = ((IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler)(System.Delegate.Remove(this.onCopyPreallocDataProgress, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when the copy of the preallocated file's data starts.
+        /// </summary>
+        public event IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler OnCopyPreallocDataStarted
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.onCopyPreallocDataStarted = ((IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler)(System.Delegate.Combine(this.onCopyPreallocDataStarted, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.onCopyPreallocDataStarted = ((IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler)(System.Delegate.Remove(this.onCopyPreallocDataStarted, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when the preallocated file has been created.
+        /// </summary>
+        public event IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler OnCreatePreallocFileCompleted
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.onCreatePreallocFileCompleted = ((IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler)(System.Delegate.Combine(this.onCreatePreallocFileCompleted, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.onCreatePreallocFileCompleted = ((IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler)(System.Delegate.Remove(this.onCreatePreallocFileCompleted, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs while the preallocated file is being created.
+        /// </summary>
+        public event IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler OnCreatePreallocFileProgress
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.onCreatePreallocFileProgress = ((IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler)(System.Delegate.Combine(this.onCreatePreallocFileProgress, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.onCreatePreallocFileProgress = ((IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler)(System.Delegate.Remove(this.onCreatePreallocFileProgress, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when the creation of the preallocated file starts.
+        /// </summary>
+        public event IVideoGrabberNETEvents_OnCreatePreallocFileStartedEventHandler OnCreatePreallocFileStarted
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.onCreatePreallocFileStarted = ((IVideoGrabberNETEvents_OnCreatePreallocFileStartedEventHandler)(System.Delegate.Combine(this.onCreatePreallocFileStarted, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.onCreatePreallocFileStarted = ((IVideoGrabberNETEvents_OnCreatePreallocFileStartedEventHandler)(System.Delegate.Remove(this.onCreatePreallocFileStarted, value)));
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when a device is plugged in or removed.
+        /// </summary>
+        public event IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEventHandler OnDeviceArrivalOrRemoval
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.onDeviceArrivalOrRemoval = ((IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEventHandler)(System.Delegate.Combine(this.onDeviceArrivalOrRemoval, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.onDeviceArrivalOrRemoval = ((IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEventHandler)(System.Delegate.Remove(this.onDeviceArrivalOrRemoval, value)));
+            }
+        }
+        
+        /// <summary>
         /// Occurs when the video device is lost.
         /// </summary>
         public event System.EventHandler OnDeviceLost
@@ -16,12 +373,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.w = ((System.EventHandler)(System.Delegate.Combine(this.w, value)));
+                this.notificationHandler7 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler7, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.w = ((System.EventHandler)(System.Delegate.Remove(this.w, value)));
+                this.notificationHandler7 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler7, value)));
             }
         }
         
@@ -33,12 +390,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.z = ((IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEventHandler)(System.Delegate.Combine(this.z, value)));
+                this.onDirectNetworkStreamingHostUrl = ((IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEventHandler)(System.Delegate.Combine(this.onDirectNetworkStreamingHostUrl, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.z = ((IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEventHandler)(System.Delegate.Remove(this.z, value)));
+                this.onDirectNetworkStreamingHostUrl = ((IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEventHandler)(System.Delegate.Remove(this.onDirectNetworkStreamingHostUrl, value)));
             }
         }
         
@@ -50,12 +407,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.aa = ((System.EventHandler)(System.Delegate.Combine(this.aa, value)));
+                this.notificationHandler8 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler8, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.aa = ((System.EventHandler)(System.Delegate.Remove(this.aa, value)));
+                this.notificationHandler8 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler8, value)));
             }
         }
         
@@ -67,12 +424,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ab = ((IVideoGrabberNETEvents_OnDVDiscontinuityEventHandler)(System.Delegate.Combine(this.ab, value)));
+                this.onDVDiscontinuity = ((IVideoGrabberNETEvents_OnDVDiscontinuityEventHandler)(System.Delegate.Combine(this.onDVDiscontinuity, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ab = ((IVideoGrabberNETEvents_OnDVDiscontinuityEventHandler)(System.Delegate.Remove(this.ab, value)));
+                this.onDVDiscontinuity = ((IVideoGrabberNETEvents_OnDVDiscontinuityEventHandler)(System.Delegate.Remove(this.onDVDiscontinuity, value)));
             }
         }
         
@@ -84,12 +441,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ac = ((IVideoGrabberNETEvents_OnDVCommandCompletedEventHandler)(System.Delegate.Combine(this.ac, value)));
+                this.onDVCommandCompleted = ((IVideoGrabberNETEvents_OnDVCommandCompletedEventHandler)(System.Delegate.Combine(this.onDVCommandCompleted, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ac = ((IVideoGrabberNETEvents_OnDVCommandCompletedEventHandler)(System.Delegate.Remove(this.ac, value)));
+                this.onDVCommandCompleted = ((IVideoGrabberNETEvents_OnDVCommandCompletedEventHandler)(System.Delegate.Remove(this.onDVCommandCompleted, value)));
             }
         }
         
@@ -101,12 +458,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ad = ((IVideoGrabberNETEvents_OnEnumerateWindowsEventHandler)(System.Delegate.Combine(this.ad, value)));
+                this.onEnumerateWindows = ((IVideoGrabberNETEvents_OnEnumerateWindowsEventHandler)(System.Delegate.Combine(this.onEnumerateWindows, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ad = ((IVideoGrabberNETEvents_OnEnumerateWindowsEventHandler)(System.Delegate.Remove(this.ad, value)));
+                this.onEnumerateWindows = ((IVideoGrabberNETEvents_OnEnumerateWindowsEventHandler)(System.Delegate.Remove(this.onEnumerateWindows, value)));
             }
         }
         
@@ -118,12 +475,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ae = ((IVideoGrabberNETEvents_OnFrameCaptureCompletedEventHandler)(System.Delegate.Combine(this.ae, value)));
+                this.onFrameCaptureCompleted = ((IVideoGrabberNETEvents_OnFrameCaptureCompletedEventHandler)(System.Delegate.Combine(this.onFrameCaptureCompleted, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ae = ((IVideoGrabberNETEvents_OnFrameCaptureCompletedEventHandler)(System.Delegate.Remove(this.ae, value)));
+                this.onFrameCaptureCompleted = ((IVideoGrabberNETEvents_OnFrameCaptureCompletedEventHandler)(System.Delegate.Remove(this.onFrameCaptureCompleted, value)));
             }
         }
         
@@ -135,12 +492,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.af = ((IVideoGrabberNETEvents_OnFrameOverlayUsingDCEventHandler)(System.Delegate.Combine(this.af, value)));
+                this.onFrameOverlayUsingDC = ((IVideoGrabberNETEvents_OnFrameOverlayUsingDCEventHandler)(System.Delegate.Combine(this.onFrameOverlayUsingDC, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.af = ((IVideoGrabberNETEvents_OnFrameOverlayUsingDCEventHandler)(System.Delegate.Remove(this.af, value)));
+                this.onFrameOverlayUsingDC = ((IVideoGrabberNETEvents_OnFrameOverlayUsingDCEventHandler)(System.Delegate.Remove(this.onFrameOverlayUsingDC, value)));
             }
         }
         
@@ -152,12 +509,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ag = ((IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEventHandler)(System.Delegate.Combine(this.ag, value)));
+                this.onFrameOverlayUsingDIB = ((IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEventHandler)(System.Delegate.Combine(this.onFrameOverlayUsingDIB, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ag = ((IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEventHandler)(System.Delegate.Remove(this.ag, value)));
+                this.onFrameOverlayUsingDIB = ((IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEventHandler)(System.Delegate.Remove(this.onFrameOverlayUsingDIB, value)));
             }
         }
         
@@ -169,12 +526,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ah = ((IVideoGrabberNETEvents_OnFrameProgressEventHandler)(System.Delegate.Combine(this.ah, value)));
+                this.onFrameProgress = ((IVideoGrabberNETEvents_OnFrameProgressEventHandler)(System.Delegate.Combine(this.onFrameProgress, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ah = ((IVideoGrabberNETEvents_OnFrameProgressEventHandler)(System.Delegate.Remove(this.ah, value)));
+                this.onFrameProgress = ((IVideoGrabberNETEvents_OnFrameProgressEventHandler)(System.Delegate.Remove(this.onFrameProgress, value)));
             }
         }
         
@@ -186,12 +543,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ai = ((System.EventHandler)(System.Delegate.Combine(this.ai, value)));
+                this.notificationHandler9 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler9, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ai = ((System.EventHandler)(System.Delegate.Remove(this.ai, value)));
+                this.notificationHandler9 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler9, value)));
             }
         }
         
@@ -203,12 +560,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.aj = ((System.EventHandler)(System.Delegate.Combine(this.aj, value)));
+                this.notificationHandler10 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler10, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.aj = ((System.EventHandler)(System.Delegate.Remove(this.aj, value)));
+                this.notificationHandler10 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler10, value)));
             }
         }
         
@@ -220,12 +577,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ak = ((System.EventHandler)(System.Delegate.Combine(this.ak, value)));
+                this.notificationHandler11 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler11, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ak = ((System.EventHandler)(System.Delegate.Remove(this.ak, value)));
+                this.notificationHandler11 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler11, value)));
             }
         }
         
@@ -238,12 +595,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.al = ((IVideoGrabberNETEvents_OnKeyPressEventHandler)(System.Delegate.Combine(this.al, value)));
+                this.onKeyPress = ((IVideoGrabberNETEvents_OnKeyPressEventHandler)(System.Delegate.Combine(this.onKeyPress, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.al = ((IVideoGrabberNETEvents_OnKeyPressEventHandler)(System.Delegate.Remove(this.al, value)));
+                this.onKeyPress = ((IVideoGrabberNETEvents_OnKeyPressEventHandler)(System.Delegate.Remove(this.onKeyPress, value)));
             }
         }
         
@@ -255,12 +612,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.am = ((IVideoGrabberNETEvents_OnLogEventHandler)(System.Delegate.Combine(this.am, value)));
+                this.onLog = ((IVideoGrabberNETEvents_OnLogEventHandler)(System.Delegate.Combine(this.onLog, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.am = ((IVideoGrabberNETEvents_OnLogEventHandler)(System.Delegate.Remove(this.am, value)));
+                this.onLog = ((IVideoGrabberNETEvents_OnLogEventHandler)(System.Delegate.Remove(this.onLog, value)));
             }
         }
         
@@ -272,12 +629,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.an = ((IVideoGrabberNETEvents_OnMotionDetectedEventHandler)(System.Delegate.Combine(this.an, value)));
+                this.onMotionDetected = ((IVideoGrabberNETEvents_OnMotionDetectedEventHandler)(System.Delegate.Combine(this.onMotionDetected, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.an = ((IVideoGrabberNETEvents_OnMotionDetectedEventHandler)(System.Delegate.Remove(this.an, value)));
+                this.onMotionDetected = ((IVideoGrabberNETEvents_OnMotionDetectedEventHandler)(System.Delegate.Remove(this.onMotionDetected, value)));
             }
         }
         
@@ -289,12 +646,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ao = ((IVideoGrabberNETEvents_OnMotionNotDetectedEventHandler)(System.Delegate.Combine(this.ao, value)));
+                this.onMotionNotDetected = ((IVideoGrabberNETEvents_OnMotionNotDetectedEventHandler)(System.Delegate.Combine(this.onMotionNotDetected, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ao = ((IVideoGrabberNETEvents_OnMotionNotDetectedEventHandler)(System.Delegate.Remove(this.ao, value)));
+                this.onMotionNotDetected = ((IVideoGrabberNETEvents_OnMotionNotDetectedEventHandler)(System.Delegate.Remove(this.onMotionNotDetected, value)));
             }
         }
         
@@ -308,12 +665,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ap = ((IVideoGrabberNETEvents_OnMouseDownEventHandler)(System.Delegate.Combine(this.ap, value)));
+                this.onMouseDown = ((IVideoGrabberNETEvents_OnMouseDownEventHandler)(System.Delegate.Combine(this.onMouseDown, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ap = ((IVideoGrabberNETEvents_OnMouseDownEventHandler)(System.Delegate.Remove(this.ap, value)));
+                this.onMouseDown = ((IVideoGrabberNETEvents_OnMouseDownEventHandler)(System.Delegate.Remove(this.onMouseDown, value)));
             }
         }
         
@@ -327,12 +684,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.aq = ((IVideoGrabberNETEvents_OnMouseMoveEventHandler)(System.Delegate.Combine(this.aq, value)));
+                this.onMouseMove = ((IVideoGrabberNETEvents_OnMouseMoveEventHandler)(System.Delegate.Combine(this.onMouseMove, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.aq = ((IVideoGrabberNETEvents_OnMouseMoveEventHandler)(System.Delegate.Remove(this.aq, value)));
+                this.onMouseMove = ((IVideoGrabberNETEvents_OnMouseMoveEventHandler)(System.Delegate.Remove(this.onMouseMove, value)));
             }
         }
         
@@ -346,12 +703,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ar = ((IVideoGrabberNETEvents_OnMouseUpEventHandler)(System.Delegate.Combine(this.ar, value)));
+                this.onMouseUp = ((IVideoGrabberNETEvents_OnMouseUpEventHandler)(System.Delegate.Combine(this.onMouseUp, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ar = ((IVideoGrabberNETEvents_OnMouseUpEventHandler)(System.Delegate.Remove(this.ar, value)));
+                this.onMouseUp = ((IVideoGrabberNETEvents_OnMouseUpEventHandler)(System.Delegate.Remove(this.onMouseUp, value)));
             }
         }
         
@@ -363,12 +720,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.at = ((System.EventHandler)(System.Delegate.Combine(this.at, value)));
+                this.notificationHandler12 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler12, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.at = ((System.EventHandler)(System.Delegate.Remove(this.at, value)));
+                this.notificationHandler12 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler12, value)));
             }
         }
         
@@ -380,12 +737,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.au = ((IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler)(System.Delegate.Combine(this.au, value)));
+                this.onPlayerBufferingData = ((IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler)(System.Delegate.Combine(this.onPlayerBufferingData, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.au = ((IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler)(System.Delegate.Remove(this.au, value)));
+                this.onPlayerBufferingData = ((IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler)(System.Delegate.Remove(this.onPlayerBufferingData, value)));
             }
         }
         
@@ -397,12 +754,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.av = ((System.EventHandler)(System.Delegate.Combine(this.av, value)));
+                this.notificationHandler13 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler13, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.av = ((System.EventHandler)(System.Delegate.Remove(this.av, value)));
+                this.notificationHandler13 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler13, value)));
             }
         }
         
@@ -414,12 +771,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.aw = ((System.EventHandler)(System.Delegate.Combine(this.aw, value)));
+                this.notificationHandler14 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler14, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.aw = ((System.EventHandler)(System.Delegate.Remove(this.aw, value)));
+                this.notificationHandler14 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler14, value)));
             }
         }
         
@@ -431,12 +788,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ax = ((System.EventHandler)(System.Delegate.Combine(this.ax, value)));
+                this.notificationHandler15 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler15, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ax = ((System.EventHandler)(System.Delegate.Remove(this.ax, value)));
+                this.notificationHandler15 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler15, value)));
             }
         }
         
@@ -448,12 +805,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ay = ((IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler)(System.Delegate.Combine(this.ay, value)));
+                this.onPlayerUpdateTrackbarPosition = ((IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler)(System.Delegate.Combine(this.onPlayerUpdateTrackbarPosition, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ay = ((IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler)(System.Delegate.Remove(this.ay, value)));
+                this.onPlayerUpdateTrackbarPosition = ((IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler)(System.Delegate.Remove(this.onPlayerUpdateTrackbarPosition, value)));
             }
         }
         
@@ -465,12 +822,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.az = ((System.EventHandler)(System.Delegate.Combine(this.az, value)));
+                this.notificationHandler16 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler16, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.az = ((System.EventHandler)(System.Delegate.Remove(this.az, value)));
+                this.notificationHandler16 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler16, value)));
             }
         }
         
@@ -482,12 +839,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ba = ((IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler)(System.Delegate.Combine(this.ba, value)));
+                this.onPlayerStateChanged = ((IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler)(System.Delegate.Combine(this.onPlayerStateChanged, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ba = ((IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler)(System.Delegate.Remove(this.ba, value)));
+                this.onPlayerStateChanged = ((IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler)(System.Delegate.Remove(this.onPlayerStateChanged, value)));
             }
         }
         
@@ -499,12 +856,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.bb = ((IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler)(System.Delegate.Combine(this.bb, value)));
+                this.onAuthenticationNeeded = ((IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler)(System.Delegate.Combine(this.onAuthenticationNeeded, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.bb = ((IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler)(System.Delegate.Remove(this.bb, value)));
+                this.onAuthenticationNeeded = ((IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler)(System.Delegate.Remove(this.onAuthenticationNeeded, value)));
             }
         }
         
@@ -516,12 +873,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.bc = ((IVideoGrabberNETEvents_OnRawAudioSampleEventHandler)(System.Delegate.Combine(this.bc, value)));
+                this.onRawAudioSample = ((IVideoGrabberNETEvents_OnRawAudioSampleEventHandler)(System.Delegate.Combine(this.onRawAudioSample, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.bc = ((IVideoGrabberNETEvents_OnRawAudioSampleEventHandler)(System.Delegate.Remove(this.bc, value)));
+                this.onRawAudioSample = ((IVideoGrabberNETEvents_OnRawAudioSampleEventHandler)(System.Delegate.Remove(this.onRawAudioSample, value)));
             }
         }
         
@@ -533,12 +890,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.bd = ((IVideoGrabberNETEvents_OnRawVideoSampleEventHandler)(System.Delegate.Combine(this.bd, value)));
+                this.onRawVideoSample = ((IVideoGrabberNETEvents_OnRawVideoSampleEventHandler)(System.Delegate.Combine(this.onRawVideoSample, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.bd = ((IVideoGrabberNETEvents_OnRawVideoSampleEventHandler)(System.Delegate.Remove(this.bd, value)));
+                this.onRawVideoSample = ((IVideoGrabberNETEvents_OnRawVideoSampleEventHandler)(System.Delegate.Remove(this.onRawVideoSample, value)));
             }
         }
         
@@ -550,12 +907,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.be = ((IVideoGrabberNETEvents_OnRecordingCompletedEventHandler)(System.Delegate.Combine(this.be, value)));
+                this.onRecordingCompleted = ((IVideoGrabberNETEvents_OnRecordingCompletedEventHandler)(System.Delegate.Combine(this.onRecordingCompleted, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.be = ((IVideoGrabberNETEvents_OnRecordingCompletedEventHandler)(System.Delegate.Remove(this.be, value)));
+                this.onRecordingCompleted = ((IVideoGrabberNETEvents_OnRecordingCompletedEventHandler)(System.Delegate.Remove(this.onRecordingCompleted, value)));
             }
         }
         
@@ -567,12 +924,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.bf = ((System.EventHandler)(System.Delegate.Combine(this.bf, value)));
+                this.notificationHandler17 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler17, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.bf = ((System.EventHandler)(System.Delegate.Remove(this.bf, value)));
+                this.notificationHandler17 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler17, value)));
             }
         }
         
@@ -584,12 +941,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.bg = ((System.EventHandler)(System.Delegate.Combine(this.bg, value)));
+                this.notificationHandler18 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler18, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.bg = ((System.EventHandler)(System.Delegate.Remove(this.bg, value)));
+                this.notificationHandler18 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler18, value)));
             }
         }
         
@@ -601,12 +958,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.bh = ((IVideoGrabberNETEvents_OnRecordingStartedEventHandler)(System.Delegate.Combine(this.bh, value)));
+                this.onRecordingStarted = ((IVideoGrabberNETEvents_OnRecordingStartedEventHandler)(System.Delegate.Combine(this.onRecordingStarted, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.bh = ((IVideoGrabberNETEvents_OnRecordingStartedEventHandler)(System.Delegate.Remove(this.bh, value)));
+                this.onRecordingStarted = ((IVideoGrabberNETEvents_OnRecordingStartedEventHandler)(System.Delegate.Remove(this.onRecordingStarted, value)));
             }
         }
         
@@ -618,12 +975,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.bi = ((IVideoGrabberNETEvents_OnReencodingCompletedEventHandler)(System.Delegate.Combine(this.bi, value)));
+                this.onReencodingCompleted = ((IVideoGrabberNETEvents_OnReencodingCompletedEventHandler)(System.Delegate.Combine(this.onReencodingCompleted, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.bi = ((IVideoGrabberNETEvents_OnReencodingCompletedEventHandler)(System.Delegate.Remove(this.bi, value)));
+                this.onReencodingCompleted = ((IVideoGrabberNETEvents_OnReencodingCompletedEventHandler)(System.Delegate.Remove(this.onReencodingCompleted, value)));
             }
         }
         
@@ -635,12 +992,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.bj = ((IVideoGrabberNETEvents_OnReencodingProgressEventHandler)(System.Delegate.Combine(this.bj, value)));
+                this.onReencodingProgress = ((IVideoGrabberNETEvents_OnReencodingProgressEventHandler)(System.Delegate.Combine(this.onReencodingProgress, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.bj = ((IVideoGrabberNETEvents_OnReencodingProgressEventHandler)(System.Delegate.Remove(this.bj, value)));
+                this.onReencodingProgress = ((IVideoGrabberNETEvents_OnReencodingProgressEventHandler)(System.Delegate.Remove(this.onReencodingProgress, value)));
             }
         }
         
@@ -652,12 +1009,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.bk = ((IVideoGrabberNETEvents_OnReencodingStartedEventHandler)(System.Delegate.Combine(this.bk, value)));
+                this.onReencodingStarted = ((IVideoGrabberNETEvents_OnReencodingStartedEventHandler)(System.Delegate.Combine(this.onReencodingStarted, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.bk = ((IVideoGrabberNETEvents_OnReencodingStartedEventHandler)(System.Delegate.Remove(this.bk, value)));
+                this.onReencodingStarted = ((IVideoGrabberNETEvents_OnReencodingStartedEventHandler)(System.Delegate.Remove(this.onReencodingStarted, value)));
             }
         }
         
@@ -669,12 +1026,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.bl = ((System.EventHandler)(System.Delegate.Combine(this.bl, value)));
+                this.notificationHandler19 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler19, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.bl = ((System.EventHandler)(System.Delegate.Remove(this.bl, value)));
+                this.notificationHandler19 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler19, value)));
             }
         }
         
@@ -686,12 +1043,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.bm = ((IVideoGrabberNETEvents_OnResizeVideoEventHandler)(System.Delegate.Combine(this.bm, value)));
+                this.onResizeVideo = ((IVideoGrabberNETEvents_OnResizeVideoEventHandler)(System.Delegate.Combine(this.onResizeVideo, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.bm = ((IVideoGrabberNETEvents_OnResizeVideoEventHandler)(System.Delegate.Remove(this.bm, value)));
+                this.onResizeVideo = ((IVideoGrabberNETEvents_OnResizeVideoEventHandler)(System.Delegate.Remove(this.onResizeVideo, value)));
             }
         }
         
@@ -703,12 +1060,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.bn = ((System.EventHandler)(System.Delegate.Combine(this.bn, value)));
+                this.notificationHandler20 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler20, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.bn = ((System.EventHandler)(System.Delegate.Remove(this.bn, value)));
+                this.notificationHandler20 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler20, value)));
             }
         }
         
@@ -720,12 +1077,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.bo = ((IVideoGrabberNETEvents_OnTVChannelScanStartedEventHandler)(System.Delegate.Combine(this.bo, value)));
+                this.onTVChannelScanStarted = ((IVideoGrabberNETEvents_OnTVChannelScanStartedEventHandler)(System.Delegate.Combine(this.onTVChannelScanStarted, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.bo = ((IVideoGrabberNETEvents_OnTVChannelScanStartedEventHandler)(System.Delegate.Remove(this.bo, value)));
+                this.onTVChannelScanStarted = ((IVideoGrabberNETEvents_OnTVChannelScanStartedEventHandler)(System.Delegate.Remove(this.onTVChannelScanStarted, value)));
             }
         }
         
@@ -737,12 +1094,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.bp = ((IVideoGrabberNETEvents_OnTVChannelSelectedEventHandler)(System.Delegate.Combine(this.bp, value)));
+                this.onTVChannelSelected = ((IVideoGrabberNETEvents_OnTVChannelSelectedEventHandler)(System.Delegate.Combine(this.onTVChannelSelected, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.bp = ((IVideoGrabberNETEvents_OnTVChannelSelectedEventHandler)(System.Delegate.Remove(this.bp, value)));
+                this.onTVChannelSelected = ((IVideoGrabberNETEvents_OnTVChannelSelectedEventHandler)(System.Delegate.Remove(this.onTVChannelSelected, value)));
             }
         }
         
@@ -754,12 +1111,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.bq = ((IVideoGrabberNETEvents_OnVideoCompressionSettingsEventHandler)(System.Delegate.Combine(this.bq, value)));
+                this.onVideoCompressionSettings = ((IVideoGrabberNETEvents_OnVideoCompressionSettingsEventHandler)(System.Delegate.Combine(this.onVideoCompressionSettings, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.bq = ((IVideoGrabberNETEvents_OnVideoCompressionSettingsEventHandler)(System.Delegate.Remove(this.bq, value)));
+                this.onVideoCompressionSettings = ((IVideoGrabberNETEvents_OnVideoCompressionSettingsEventHandler)(System.Delegate.Remove(this.onVideoCompressionSettings, value)));
             }
         }
         

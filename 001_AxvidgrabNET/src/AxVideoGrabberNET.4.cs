@@ -21,12 +21,12 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnConstrainedResize(object sender, IVideoGrabberNETEvents_OnConstrainedResizeEvent e) 
 	{
-		if ((this.EventOnConstrainedResize != null)) 
+		if ((this.onConstrainedResize != null)) 
 		{
 			// sender is forwarded as received, not replaced by this, so handlers see whatever the
 			// caller supplied. If a handler throws, the exception leaves this method and later
 			// handlers in the list do not run.
-			this.EventOnConstrainedResize(sender, e);
+			this.onConstrainedResize(sender, e);
 		}
 	}
 
@@ -36,9 +36,9 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnAVIDurationUpdated(object sender, IVideoGrabberNETEvents_OnAVIDurationUpdatedEvent e) 
 	{
-		if ((this.EventOnAVIDurationUpdated != null)) 
+		if ((this.onAVIDurationUpdated != null)) 
 		{
-			this.EventOnAVIDurationUpdated(sender, e);
+			this.onAVIDurationUpdated(sender, e);
 		}
 	}
 
@@ -47,25 +47,25 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnAudioDeviceSelected(object sender, EventArgs e) 
 	{
-		if ((this.EventOnAudioDeviceSelected != null)) 
+		if ((this.notificationHandler3 != null)) 
 		{
-			this.EventOnAudioDeviceSelected(sender, e);
+			this.notificationHandler3(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnAudioPeak(object sender, IVideoGrabberNETEvents_OnAudioPeakEvent e) 
 	{
-		if ((this.EventOnAudioPeak != null)) 
+		if ((this.onAudioPeak != null)) 
 		{
-			this.EventOnAudioPeak(sender, e);
+			this.onAudioPeak(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnBacktimedFramesCountReached(object sender, EventArgs e) 
 	{
-		if ((this.EventOnBacktimedFramesCountReached != null)) 
+		if ((this.notificationHandler4 != null)) 
 		{
-			this.EventOnBacktimedFramesCountReached(sender, e);
+			this.notificationHandler4(sender, e);
 		}
 	}
 
@@ -75,33 +75,33 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnBitmapsLoadingProgress(object sender, IVideoGrabberNETEvents_OnBitmapsLoadingProgressEvent e) 
 	{
-		if ((this.EventOnBitmapsLoadingProgress != null)) 
+		if ((this.onBitmapsLoadingProgress != null)) 
 		{
-			this.EventOnBitmapsLoadingProgress(sender, e);
+			this.onBitmapsLoadingProgress(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnClick(object sender, EventArgs e) 
 	{
-		if ((this.EventOnClick != null)) 
+		if ((this.notificationHandler5 != null)) 
 		{
-			this.EventOnClick(sender, e);
+			this.notificationHandler5(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnDblClick(object sender, EventArgs e) 
 	{
-		if ((this.EventOnDblClick != null)) 
+		if ((this.notificationHandler6 != null)) 
 		{
-			this.EventOnDblClick(sender, e);
+			this.notificationHandler6(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnClientConnection(object sender, IVideoGrabberNETEvents_OnClientConnectionEvent e) 
 	{
-		if ((this.EventOnClientConnection != null)) 
+		if ((this.onClientConnection != null)) 
 		{
-			this.EventOnClientConnection(sender, e);
+			this.onClientConnection(sender, e);
 		}
 	}
 
@@ -111,57 +111,57 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnColorKeyChange(object sender, IVideoGrabberNETEvents_OnColorKeyChangeEvent e) 
 	{
-		if ((this.EventOnColorKeyChange != null)) 
+		if ((this.onColorKeyChange != null)) 
 		{
-			this.EventOnColorKeyChange(sender, e);
+			this.onColorKeyChange(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnCopyPreallocDataCompleted(object sender, IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEvent e) 
 	{
-		if ((this.EventOnCopyPreallocDataCompleted != null)) 
+		if ((this.onCopyPreallocDataCompleted != null)) 
 		{
-			this.EventOnCopyPreallocDataCompleted(sender, e);
+			this.onCopyPreallocDataCompleted(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnCopyPreallocDataProgress(object sender, IVideoGrabberNETEvents_OnCopyPreallocDataProgressEvent e) 
 	{
-		if ((this.EventOnCopyPreallocDataProgress != null)) 
+		if ((this.onCopyPreallocDataProgress != null)) 
 		{
-			this.EventOnCopyPreallocDataProgress(sender, e);
+			this.onCopyPreallocDataProgress(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnCopyPreallocDataStarted(object sender, IVideoGrabberNETEvents_OnCopyPreallocDataStartedEvent e) 
 	{
-		if ((this.EventOnCopyPreallocDataStarted != null)) 
+		if ((this.onCopyPreallocDataStarted != null)) 
 		{
-			this.EventOnCopyPreallocDataStarted(sender, e);
+			this.onCopyPreallocDataStarted(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnCreatePreallocFileCompleted(object sender, IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEvent e) 
 	{
-		if ((this.EventOnCreatePreallocFileCompleted != null)) 
+		if ((this.onCreatePreallocFileCompleted != null)) 
 		{
-			this.EventOnCreatePreallocFileCompleted(sender, e);
+			this.onCreatePreallocFileCompleted(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnCreatePreallocFileProgress(object sender, IVideoGrabberNETEvents_OnCreatePreallocFileProgressEvent e) 
 	{
-		if ((this.EventOnCreatePreallocFileProgress != null)) 
+		if ((this.onCreatePreallocFileProgress != null)) 
 		{
-			this.EventOnCreatePreallocFileProgress(sender, e);
+			this.onCreatePreallocFileProgress(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnCreatePreallocFileStarted(object sender, IVideoGrabberNETEvents_OnCreatePreallocFileStartedEvent e) 
 	{
-		if ((this.EventOnCreatePreallocFileStarted != null)) 
+		if ((this.onCreatePreallocFileStarted != null)) 
 		{
-			this.EventOnCreatePreallocFileStarted(sender, e);
+			this.onCreatePreallocFileStarted(sender, e);
 		}
 	}
 
@@ -171,25 +171,25 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnDeviceArrivalOrRemoval(object sender, IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEvent e) 
 	{
-		if ((this.EventOnDeviceArrivalOrRemoval != null)) 
+		if ((this.onDeviceArrivalOrRemoval != null)) 
 		{
-			this.EventOnDeviceArrivalOrRemoval(sender, e);
+			this.onDeviceArrivalOrRemoval(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnDeviceLost(object sender, EventArgs e) 
 	{
-		if ((this.EventOnDeviceLost != null)) 
+		if ((this.notificationHandler7 != null)) 
 		{
-			this.EventOnDeviceLost(sender, e);
+			this.notificationHandler7(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnDirectNetworkStreamingHostUrl(object sender, IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEvent e) 
 	{
-		if ((this.EventOnDirectNetworkStreamingHostUrl != null)) 
+		if ((this.onDirectNetworkStreamingHostUrl != null)) 
 		{
-			this.EventOnDirectNetworkStreamingHostUrl(sender, e);
+			this.onDirectNetworkStreamingHostUrl(sender, e);
 		}
 	}
 
@@ -198,33 +198,33 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnDiskFull(object sender, EventArgs e) 
 	{
-		if ((this.EventOnDiskFull != null)) 
+		if ((this.notificationHandler8 != null)) 
 		{
-			this.EventOnDiskFull(sender, e);
+			this.notificationHandler8(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnDVDiscontinuity(object sender, IVideoGrabberNETEvents_OnDVDiscontinuityEvent e) 
 	{
-		if ((this.EventOnDVDiscontinuity != null)) 
+		if ((this.onDVDiscontinuity != null)) 
 		{
-			this.EventOnDVDiscontinuity(sender, e);
+			this.onDVDiscontinuity(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnDVCommandCompleted(object sender, IVideoGrabberNETEvents_OnDVCommandCompletedEvent e) 
 	{
-		if ((this.EventOnDVCommandCompleted != null)) 
+		if ((this.onDVCommandCompleted != null)) 
 		{
-			this.EventOnDVCommandCompleted(sender, e);
+			this.onDVCommandCompleted(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnEnumerateWindows(object sender, IVideoGrabberNETEvents_OnEnumerateWindowsEvent e) 
 	{
-		if ((this.EventOnEnumerateWindows != null)) 
+		if ((this.onEnumerateWindows != null)) 
 		{
-			this.EventOnEnumerateWindows(sender, e);
+			this.onEnumerateWindows(sender, e);
 		}
 	}
 
@@ -234,9 +234,9 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnFrameCaptureCompleted(object sender, IVideoGrabberNETEvents_OnFrameCaptureCompletedEvent e) 
 	{
-		if ((this.EventOnFrameCaptureCompleted != null)) 
+		if ((this.onFrameCaptureCompleted != null)) 
 		{
-			this.EventOnFrameCaptureCompleted(sender, e);
+			this.onFrameCaptureCompleted(sender, e);
 		}
 	}
 
@@ -246,65 +246,65 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnFrameOverlayUsingDC(object sender, IVideoGrabberNETEvents_OnFrameOverlayUsingDCEvent e) 
 	{
-		if ((this.EventOnFrameOverlayUsingDC != null)) 
+		if ((this.onFrameOverlayUsingDC != null)) 
 		{
-			this.EventOnFrameOverlayUsingDC(sender, e);
+			this.onFrameOverlayUsingDC(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnFrameOverlayUsingDIB(object sender, IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEvent e) 
 	{
-		if ((this.EventOnFrameOverlayUsingDIB != null)) 
+		if ((this.onFrameOverlayUsingDIB != null)) 
 		{
-			this.EventOnFrameOverlayUsingDIB(sender, e);
+			this.onFrameOverlayUsingDIB(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnFrameProgress(object sender, IVideoGrabberNETEvents_OnFrameProgressEvent e) 
 	{
-		if ((this.EventOnFrameProgress != null)) 
+		if ((this.onFrameProgress != null)) 
 		{
-			this.EventOnFrameProgress(sender, e);
+			this.onFrameProgress(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnGraphBuilt(object sender, EventArgs e) 
 	{
-		if ((this.EventOnGraphBuilt != null)) 
+		if ((this.notificationHandler9 != null)) 
 		{
-			this.EventOnGraphBuilt(sender, e);
+			this.notificationHandler9(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnInactive(object sender, EventArgs e) 
 	{
-		if ((this.EventOnInactive != null)) 
+		if ((this.notificationHandler10 != null)) 
 		{
-			this.EventOnInactive(sender, e);
+			this.notificationHandler10(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnLastCommandCompleted(object sender, EventArgs e) 
 	{
-		if ((this.EventOnLastCommandCompleted != null)) 
+		if ((this.notificationHandler11 != null)) 
 		{
-			this.EventOnLastCommandCompleted(sender, e);
+			this.notificationHandler11(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnKeyPress(object sender, IVideoGrabberNETEvents_OnKeyPressEvent e) 
 	{
-		if ((this.EventOnKeyPress != null)) 
+		if ((this.onKeyPress != null)) 
 		{
-			this.EventOnKeyPress(sender, e);
+			this.onKeyPress(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnLog(object sender, IVideoGrabberNETEvents_OnLogEvent e) 
 	{
-		if ((this.EventOnLog != null)) 
+		if ((this.onLog != null)) 
 		{
-			this.EventOnLog(sender, e);
+			this.onLog(sender, e);
 		}
 	}
 
@@ -314,49 +314,49 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnMotionDetected(object sender, IVideoGrabberNETEvents_OnMotionDetectedEvent e) 
 	{
-		if ((this.EventOnMotionDetected != null)) 
+		if ((this.onMotionDetected != null)) 
 		{
-			this.EventOnMotionDetected(sender, e);
+			this.onMotionDetected(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnMotionNotDetected(object sender, IVideoGrabberNETEvents_OnMotionNotDetectedEvent e) 
 	{
-		if ((this.EventOnMotionNotDetected != null)) 
+		if ((this.onMotionNotDetected != null)) 
 		{
-			this.EventOnMotionNotDetected(sender, e);
+			this.onMotionNotDetected(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnMouseDown(object sender, IVideoGrabberNETEvents_OnMouseDownEvent e) 
 	{
-		if ((this.EventOnMouseDown != null)) 
+		if ((this.onMouseDown != null)) 
 		{
-			this.EventOnMouseDown(sender, e);
+			this.onMouseDown(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnMouseMove(object sender, IVideoGrabberNETEvents_OnMouseMoveEvent e) 
 	{
-		if ((this.EventOnMouseMove != null)) 
+		if ((this.onMouseMove != null)) 
 		{
-			this.EventOnMouseMove(sender, e);
+			this.onMouseMove(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnMouseUp(object sender, IVideoGrabberNETEvents_OnMouseUpEvent e) 
 	{
-		if ((this.EventOnMouseUp != null)) 
+		if ((this.onMouseUp != null)) 
 		{
-			this.EventOnMouseUp(sender, e);
+			this.onMouseUp(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnNoVideoDevices(object sender, EventArgs e) 
 	{
-		if ((this.EventOnNoVideoDevices != null)) 
+		if ((this.notificationHandler12 != null)) 
 		{
-			this.EventOnNoVideoDevices(sender, e);
+			this.notificationHandler12(sender, e);
 		}
 	}
 
@@ -365,49 +365,49 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnPlayerBufferingData(object sender, IVideoGrabberNETEvents_OnPlayerBufferingDataEvent e) 
 	{
-		if ((this.EventOnPlayerBufferingData != null)) 
+		if ((this.onPlayerBufferingData != null)) 
 		{
-			this.EventOnPlayerBufferingData(sender, e);
+			this.onPlayerBufferingData(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnPlayerEndOfPlaylist(object sender, EventArgs e) 
 	{
-		if ((this.EventOnPlayerEndOfPlaylist != null)) 
+		if ((this.notificationHandler13 != null)) 
 		{
-			this.EventOnPlayerEndOfPlaylist(sender, e);
+			this.notificationHandler13(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnPlayerEndOfStream(object sender, EventArgs e) 
 	{
-		if ((this.EventOnPlayerEndOfStream != null)) 
+		if ((this.notificationHandler14 != null)) 
 		{
-			this.EventOnPlayerEndOfStream(sender, e);
+			this.notificationHandler14(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnPlayerOpened(object sender, EventArgs e) 
 	{
-		if ((this.EventOnPlayerOpened != null)) 
+		if ((this.notificationHandler15 != null)) 
 		{
-			this.EventOnPlayerOpened(sender, e);
+			this.notificationHandler15(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnPlayerUpdateTrackbarPosition(object sender, IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEvent e) 
 	{
-		if ((this.EventOnPlayerUpdateTrackbarPosition != null)) 
+		if ((this.onPlayerUpdateTrackbarPosition != null)) 
 		{
-			this.EventOnPlayerUpdateTrackbarPosition(sender, e);
+			this.onPlayerUpdateTrackbarPosition(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnPreviewStarted(object sender, EventArgs e) 
 	{
-		if ((this.EventOnPreviewStarted != null)) 
+		if ((this.notificationHandler16 != null)) 
 		{
-			this.EventOnPreviewStarted(sender, e);
+			this.notificationHandler16(sender, e);
 		}
 	}
 
@@ -417,9 +417,9 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnPlayerStateChanged(object sender, IVideoGrabberNETEvents_OnPlayerStateChangedEvent e) 
 	{
-		if ((this.EventOnPlayerStateChanged != null)) 
+		if ((this.onPlayerStateChanged != null)) 
 		{
-			this.EventOnPlayerStateChanged(sender, e);
+			this.onPlayerStateChanged(sender, e);
 		}
 	}
 
@@ -429,9 +429,9 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnAuthenticationNeeded(object sender, IVideoGrabberNETEvents_OnAuthenticationNeededEvent e) 
 	{
-		if ((this.EventOnAuthenticationNeeded != null)) 
+		if ((this.onAuthenticationNeeded != null)) 
 		{
-			this.EventOnAuthenticationNeeded(sender, e);
+			this.onAuthenticationNeeded(sender, e);
 		}
 	}
 
@@ -441,17 +441,17 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnRawAudioSample(object sender, IVideoGrabberNETEvents_OnRawAudioSampleEvent e) 
 	{
-		if ((this.EventOnRawAudioSample != null)) 
+		if ((this.onRawAudioSample != null)) 
 		{
-			this.EventOnRawAudioSample(sender, e);
+			this.onRawAudioSample(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnRawVideoSample(object sender, IVideoGrabberNETEvents_OnRawVideoSampleEvent e) 
 	{
-		if ((this.EventOnRawVideoSample != null)) 
+		if ((this.onRawVideoSample != null)) 
 		{
-			this.EventOnRawVideoSample(sender, e);
+			this.onRawVideoSample(sender, e);
 		}
 	}
 
@@ -461,57 +461,57 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnRecordingCompleted(object sender, IVideoGrabberNETEvents_OnRecordingCompletedEvent e) 
 	{
-		if ((this.EventOnRecordingCompleted != null)) 
+		if ((this.onRecordingCompleted != null)) 
 		{
-			this.EventOnRecordingCompleted(sender, e);
+			this.onRecordingCompleted(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnRecordingPaused(object sender, EventArgs e) 
 	{
-		if ((this.EventOnRecordingPaused != null)) 
+		if ((this.notificationHandler17 != null)) 
 		{
-			this.EventOnRecordingPaused(sender, e);
+			this.notificationHandler17(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnRecordingReadyToStart(object sender, EventArgs e) 
 	{
-		if ((this.EventOnRecordingReadyToStart != null)) 
+		if ((this.notificationHandler18 != null)) 
 		{
-			this.EventOnRecordingReadyToStart(sender, e);
+			this.notificationHandler18(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnRecordingStarted(object sender, IVideoGrabberNETEvents_OnRecordingStartedEvent e) 
 	{
-		if ((this.EventOnRecordingStarted != null)) 
+		if ((this.onRecordingStarted != null)) 
 		{
-			this.EventOnRecordingStarted(sender, e);
+			this.onRecordingStarted(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnReencodingCompleted(object sender, IVideoGrabberNETEvents_OnReencodingCompletedEvent e) 
 	{
-		if ((this.EventOnReencodingCompleted != null)) 
+		if ((this.onReencodingCompleted != null)) 
 		{
-			this.EventOnReencodingCompleted(sender, e);
+			this.onReencodingCompleted(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnReencodingProgress(object sender, IVideoGrabberNETEvents_OnReencodingProgressEvent e) 
 	{
-		if ((this.EventOnReencodingProgress != null)) 
+		if ((this.onReencodingProgress != null)) 
 		{
-			this.EventOnReencodingProgress(sender, e);
+			this.onReencodingProgress(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnReencodingStarted(object sender, IVideoGrabberNETEvents_OnReencodingStartedEvent e) 
 	{
-		if ((this.EventOnReencodingStarted != null)) 
+		if ((this.onReencodingStarted != null)) 
 		{
-			this.EventOnReencodingStarted(sender, e);
+			this.onReencodingStarted(sender, e);
 		}
 	}
 
@@ -520,33 +520,33 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnReinitializing(object sender, EventArgs e) 
 	{
-		if ((this.EventOnReinitializing != null)) 
+		if ((this.notificationHandler19 != null)) 
 		{
-			this.EventOnReinitializing(sender, e);
+			this.notificationHandler19(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnResizeVideo(object sender, IVideoGrabberNETEvents_OnResizeVideoEvent e) 
 	{
-		if ((this.EventOnResizeVideo != null)) 
+		if ((this.onResizeVideo != null)) 
 		{
-			this.EventOnResizeVideo(sender, e);
+			this.onResizeVideo(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnTVChannelScanCompleted(object sender, EventArgs e) 
 	{
-		if ((this.EventOnTVChannelScanCompleted != null)) 
+		if ((this.notificationHandler20 != null)) 
 		{
-			this.EventOnTVChannelScanCompleted(sender, e);
+			this.notificationHandler20(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnTVChannelScanStarted(object sender, IVideoGrabberNETEvents_OnTVChannelScanStartedEvent e) 
 	{
-		if ((this.EventOnTVChannelScanStarted != null)) 
+		if ((this.onTVChannelScanStarted != null)) 
 		{
-			this.EventOnTVChannelScanStarted(sender, e);
+			this.onTVChannelScanStarted(sender, e);
 		}
 	}
 
@@ -556,9 +556,9 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnTVChannelSelected(object sender, IVideoGrabberNETEvents_OnTVChannelSelectedEvent e) 
 	{
-		if ((this.EventOnTVChannelSelected != null)) 
+		if ((this.onTVChannelSelected != null)) 
 		{
-			this.EventOnTVChannelSelected(sender, e);
+			this.onTVChannelSelected(sender, e);
 		}
 	}
 
@@ -568,9 +568,9 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnVideoCompressionSettings(object sender, IVideoGrabberNETEvents_OnVideoCompressionSettingsEvent e) 
 	{
-		if ((this.EventOnVideoCompressionSettings != null)) 
+		if ((this.onVideoCompressionSettings != null)) 
 		{
-			this.EventOnVideoCompressionSettings(sender, e);
+			this.onVideoCompressionSettings(sender, e);
 		}
 	}
 }

@@ -40,6 +40,7 @@ public class IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEvent
 		this.endOfData = endOfData;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler(object sender, IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEvent e);
 // Event parameters: OnCanResize
 public class IVideoGrabberNETEvents_OnCanResizeEvent 
 {
@@ -62,6 +63,7 @@ public class IVideoGrabberNETEvents_OnCanResizeEvent
 		this.resize = resize;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnCanResizeEventHandler(object sender, IVideoGrabberNETEvents_OnCanResizeEvent e);
 // Event parameters: OnConstrainedResize
 public class IVideoGrabberNETEvents_OnConstrainedResizeEvent 
 {
@@ -82,6 +84,7 @@ public class IVideoGrabberNETEvents_OnConstrainedResizeEvent
 		this.maxHeight = maxHeight;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnConstrainedResizeEventHandler(object sender, IVideoGrabberNETEvents_OnConstrainedResizeEvent e);
 // Event parameters: OnAVIDurationUpdated
 public class IVideoGrabberNETEvents_OnAVIDurationUpdatedEvent 
 {
@@ -103,6 +106,7 @@ public class IVideoGrabberNETEvents_OnAVIDurationUpdatedEvent
 		this.duration = duration;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler(object sender, IVideoGrabberNETEvents_OnAVIDurationUpdatedEvent e);
 // Event parameters: OnAudioPeak
 public class IVideoGrabberNETEvents_OnAudioPeakEvent 
 {
@@ -123,6 +127,7 @@ public class IVideoGrabberNETEvents_OnAudioPeakEvent
 		this.right_DB = right_DB;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnAudioPeakEventHandler(object sender, IVideoGrabberNETEvents_OnAudioPeakEvent e);
 // Event parameters: OnBitmapsLoadingProgress
 public class IVideoGrabberNETEvents_OnBitmapsLoadingProgressEvent 
 {
@@ -143,6 +148,7 @@ public class IVideoGrabberNETEvents_OnBitmapsLoadingProgressEvent
 		this.comment = comment;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler(object sender, IVideoGrabberNETEvents_OnBitmapsLoadingProgressEvent e);
 // Event parameters: OnClientConnection
 public class IVideoGrabberNETEvents_OnClientConnectionEvent 
 {
@@ -159,6 +165,7 @@ public class IVideoGrabberNETEvents_OnClientConnectionEvent
 		this.clientInfo = clientInfo;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnClientConnectionEventHandler(object sender, IVideoGrabberNETEvents_OnClientConnectionEvent e);
 // Event parameters: OnColorKeyChange
 public class IVideoGrabberNETEvents_OnColorKeyChangeEvent 
 {
@@ -172,6 +179,7 @@ public class IVideoGrabberNETEvents_OnColorKeyChangeEvent
 		this.colorKey = colorKey;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnColorKeyChangeEventHandler(object sender, IVideoGrabberNETEvents_OnColorKeyChangeEvent e);
 // Event parameters: OnCopyPreallocDataCompleted
 public class IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEvent 
 {
@@ -189,6 +197,7 @@ public class IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEvent
 		this.success = success;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler(object sender, IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEvent e);
 // Event parameters: OnCopyPreallocDataProgress
 public class IVideoGrabberNETEvents_OnCopyPreallocDataProgressEvent 
 {
@@ -207,6 +216,7 @@ public class IVideoGrabberNETEvents_OnCopyPreallocDataProgressEvent
 		this.duration = duration;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler(object sender, IVideoGrabberNETEvents_OnCopyPreallocDataProgressEvent e);
 // Event parameters: OnCopyPreallocDataStarted
 public class IVideoGrabberNETEvents_OnCopyPreallocDataStartedEvent 
 {
@@ -219,6 +229,7 @@ public class IVideoGrabberNETEvents_OnCopyPreallocDataStartedEvent
 		this.destFile = destFile;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler(object sender, IVideoGrabberNETEvents_OnCopyPreallocDataStartedEvent e);
 // Event parameters: OnCreatePreallocFileCompleted
 public class IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEvent 
 {
@@ -234,6 +245,7 @@ public class IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEvent
 		this.success = success;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler(object sender, IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEvent e);
 // Event parameters: OnCreatePreallocFileProgress
 public class IVideoGrabberNETEvents_OnCreatePreallocFileProgressEvent 
 {
@@ -252,6 +264,7 @@ public class IVideoGrabberNETEvents_OnCreatePreallocFileProgressEvent
 		this.duration = duration;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler(object sender, IVideoGrabberNETEvents_OnCreatePreallocFileProgressEvent e);
 // Event parameters: OnCreatePreallocFileStarted
 public class IVideoGrabberNETEvents_OnCreatePreallocFileStartedEvent 
 {
@@ -262,6 +275,7 @@ public class IVideoGrabberNETEvents_OnCreatePreallocFileStartedEvent
 		this.fileName = fileName;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnCreatePreallocFileStartedEventHandler(object sender, IVideoGrabberNETEvents_OnCreatePreallocFileStartedEvent e);
 // Event parameters: OnDeviceArrivalOrRemoval
 public class IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEvent 
 {
@@ -282,6 +296,7 @@ public class IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEvent
 		this.deviceIndex = deviceIndex;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEventHandler(object sender, IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEvent e);
 // Event parameters: OnDirectNetworkStreamingHostUrl
 public class IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEvent 
 {
@@ -300,6 +315,7 @@ public class IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEvent
 		this.hostPort = hostPort;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEventHandler(object sender, IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEvent e);
 // Event parameters: OnDVDiscontinuity
 public class IVideoGrabberNETEvents_OnDVDiscontinuityEvent 
 {
@@ -313,6 +329,7 @@ public class IVideoGrabberNETEvents_OnDVDiscontinuityEvent
 		this.deliverNewFrame = deliverNewFrame;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnDVDiscontinuityEventHandler(object sender, IVideoGrabberNETEvents_OnDVDiscontinuityEvent e);
 // Event parameters: OnDVCommandCompleted
 public class IVideoGrabberNETEvents_OnDVCommandCompletedEvent 
 {
@@ -329,6 +346,7 @@ public class IVideoGrabberNETEvents_OnDVCommandCompletedEvent
 		this.newStateLabel = newStateLabel;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnDVCommandCompletedEventHandler(object sender, IVideoGrabberNETEvents_OnDVCommandCompletedEvent e);
 // Event parameters: OnEnumerateWindows
 public class IVideoGrabberNETEvents_OnEnumerateWindowsEvent 
 {
@@ -346,6 +364,7 @@ public class IVideoGrabberNETEvents_OnEnumerateWindowsEvent
 		this.windowClass = windowClass;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnEnumerateWindowsEventHandler(object sender, IVideoGrabberNETEvents_OnEnumerateWindowsEvent e);
 // Event parameters: OnFrameCaptureCompleted
 public class IVideoGrabberNETEvents_OnFrameCaptureCompletedEvent 
 {
@@ -376,6 +395,7 @@ public class IVideoGrabberNETEvents_OnFrameCaptureCompletedEvent
 		this.frameId = frameId;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnFrameCaptureCompletedEventHandler(object sender, IVideoGrabberNETEvents_OnFrameCaptureCompletedEvent e);
 // Event parameters: OnFrameOverlayUsingDC
 public class IVideoGrabberNETEvents_OnFrameOverlayUsingDCEvent 
 {
@@ -396,6 +416,7 @@ public class IVideoGrabberNETEvents_OnFrameOverlayUsingDCEvent
 		this.frameId = frameId;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnFrameOverlayUsingDCEventHandler(object sender, IVideoGrabberNETEvents_OnFrameOverlayUsingDCEvent e);
 // Event parameters: OnFrameOverlayUsingDIB
 public class IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEvent 
 {
@@ -416,6 +437,7 @@ public class IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEvent
 		this.frameId = frameId;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEventHandler(object sender, IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEvent e);
 // Event parameters: OnFrameProgress
 public class IVideoGrabberNETEvents_OnFrameProgressEvent 
 {
@@ -434,6 +456,7 @@ public class IVideoGrabberNETEvents_OnFrameProgressEvent
 		this.frameId = frameId;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnFrameProgressEventHandler(object sender, IVideoGrabberNETEvents_OnFrameProgressEvent e);
 // Event parameters: OnKeyPress
 public class IVideoGrabberNETEvents_OnKeyPressEvent 
 {
@@ -451,6 +474,7 @@ public class IVideoGrabberNETEvents_OnKeyPressEvent
 		this.physicalKey = physicalKey;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnKeyPressEventHandler(object sender, IVideoGrabberNETEvents_OnKeyPressEvent e);
 // Event parameters: OnLog
 public class IVideoGrabberNETEvents_OnLogEvent 
 {
@@ -469,6 +493,7 @@ public class IVideoGrabberNETEvents_OnLogEvent
 		this.infoMsg = infoMsg;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnLogEventHandler(object sender, IVideoGrabberNETEvents_OnLogEvent e);
 // Event parameters: OnMotionDetected
 public class IVideoGrabberNETEvents_OnMotionDetectedEvent 
 {
@@ -500,6 +525,7 @@ public class IVideoGrabberNETEvents_OnMotionDetectedEvent
 		this.captureFrame = captureFrame;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnMotionDetectedEventHandler(object sender, IVideoGrabberNETEvents_OnMotionDetectedEvent e);
 // Event parameters: OnMotionNotDetected
 public class IVideoGrabberNETEvents_OnMotionNotDetectedEvent 
 {
@@ -522,6 +548,7 @@ public class IVideoGrabberNETEvents_OnMotionNotDetectedEvent
 		this.captureFrame = captureFrame;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnMotionNotDetectedEventHandler(object sender, IVideoGrabberNETEvents_OnMotionNotDetectedEvent e);
 // Event parameters: OnMouseDown
 public class IVideoGrabberNETEvents_OnMouseDownEvent 
 {
@@ -542,6 +569,7 @@ public class IVideoGrabberNETEvents_OnMouseDownEvent
 		this.y = y;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnMouseDownEventHandler(object sender, IVideoGrabberNETEvents_OnMouseDownEvent e);
 // Event parameters: OnMouseMove
 public class IVideoGrabberNETEvents_OnMouseMoveEvent 
 {
@@ -559,6 +587,7 @@ public class IVideoGrabberNETEvents_OnMouseMoveEvent
 		this.y = y;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnMouseMoveEventHandler(object sender, IVideoGrabberNETEvents_OnMouseMoveEvent e);
 // Event parameters: OnMouseUp
 public class IVideoGrabberNETEvents_OnMouseUpEvent 
 {
@@ -575,6 +604,7 @@ public class IVideoGrabberNETEvents_OnMouseUpEvent
 		this.y = y;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnMouseUpEventHandler(object sender, IVideoGrabberNETEvents_OnMouseUpEvent e);
 // Event parameters: OnPlayerBufferingData
 public class IVideoGrabberNETEvents_OnPlayerBufferingDataEvent 
 {
@@ -586,6 +616,7 @@ public class IVideoGrabberNETEvents_OnPlayerBufferingDataEvent
 		this.startingToBuffer = startingToBuffer;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler(object sender, IVideoGrabberNETEvents_OnPlayerBufferingDataEvent e);
 // Event parameters: OnPlayerUpdateTrackbarPosition
 public class IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEvent 
 {
@@ -603,6 +634,7 @@ public class IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEvent
 		this.frameId = frameId;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler(object sender, IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEvent e);
 // Event parameters: OnPlayerStateChanged
 public class IVideoGrabberNETEvents_OnPlayerStateChangedEvent 
 {
@@ -618,6 +650,7 @@ public class IVideoGrabberNETEvents_OnPlayerStateChangedEvent
 		this.newPlayerState = newPlayerState;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler(object sender, IVideoGrabberNETEvents_OnPlayerStateChangedEvent e);
 // Event parameters: OnAuthenticationNeeded
 public class IVideoGrabberNETEvents_OnAuthenticationNeededEvent 
 {
@@ -640,6 +673,7 @@ public class IVideoGrabberNETEvents_OnAuthenticationNeededEvent
 		this.password = password;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler(object sender, IVideoGrabberNETEvents_OnAuthenticationNeededEvent e);
 // Event parameters: OnRawAudioSample
 public class IVideoGrabberNETEvents_OnRawAudioSampleEvent 
 {
@@ -672,6 +706,7 @@ public class IVideoGrabberNETEvents_OnRawAudioSampleEvent
 		this.sampleStopTime = sampleStopTime;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnRawAudioSampleEventHandler(object sender, IVideoGrabberNETEvents_OnRawAudioSampleEvent e);
 // Event parameters: OnRawVideoSample
 public class IVideoGrabberNETEvents_OnRawVideoSampleEvent 
 {
@@ -700,6 +735,7 @@ public class IVideoGrabberNETEvents_OnRawVideoSampleEvent
 		this.sampleStopTime = sampleStopTime;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnRawVideoSampleEventHandler(object sender, IVideoGrabberNETEvents_OnRawVideoSampleEvent e);
 // Event parameters: OnRecordingCompleted
 public class IVideoGrabberNETEvents_OnRecordingCompletedEvent 
 {
@@ -715,6 +751,7 @@ public class IVideoGrabberNETEvents_OnRecordingCompletedEvent
 		this.success = success;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnRecordingCompletedEventHandler(object sender, IVideoGrabberNETEvents_OnRecordingCompletedEvent e);
 // Event parameters: OnRecordingStarted
 public class IVideoGrabberNETEvents_OnRecordingStartedEvent 
 {
@@ -725,6 +762,7 @@ public class IVideoGrabberNETEvents_OnRecordingStartedEvent
 		this.fileName = fileName;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnRecordingStartedEventHandler(object sender, IVideoGrabberNETEvents_OnRecordingStartedEvent e);
 // Event parameters: OnReencodingCompleted
 public class IVideoGrabberNETEvents_OnReencodingCompletedEvent 
 {
@@ -742,6 +780,7 @@ public class IVideoGrabberNETEvents_OnReencodingCompletedEvent
 		this.success = success;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnReencodingCompletedEventHandler(object sender, IVideoGrabberNETEvents_OnReencodingCompletedEvent e);
 // Event parameters: OnReencodingProgress
 public class IVideoGrabberNETEvents_OnReencodingProgressEvent 
 {
@@ -759,6 +798,7 @@ public class IVideoGrabberNETEvents_OnReencodingProgressEvent
 		this.duration = duration;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnReencodingProgressEventHandler(object sender, IVideoGrabberNETEvents_OnReencodingProgressEvent e);
 // Event parameters: OnReencodingStarted
 public class IVideoGrabberNETEvents_OnReencodingStartedEvent 
 {
@@ -771,6 +811,7 @@ public class IVideoGrabberNETEvents_OnReencodingStartedEvent
 		this.destFile = destFile;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnReencodingStartedEventHandler(object sender, IVideoGrabberNETEvents_OnReencodingStartedEvent e);
 // Event parameters: OnResizeVideo
 public class IVideoGrabberNETEvents_OnResizeVideoEvent 
 {
@@ -786,6 +827,7 @@ public class IVideoGrabberNETEvents_OnResizeVideoEvent
 		this.sourceHeight = sourceHeight;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnResizeVideoEventHandler(object sender, IVideoGrabberNETEvents_OnResizeVideoEvent e);
 // Event parameters: OnTVChannelScanStarted
 public class IVideoGrabberNETEvents_OnTVChannelScanStartedEvent 
 {
@@ -801,6 +843,7 @@ public class IVideoGrabberNETEvents_OnTVChannelScanStartedEvent
 		this.maxChannel = maxChannel;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnTVChannelScanStartedEventHandler(object sender, IVideoGrabberNETEvents_OnTVChannelScanStartedEvent e);
 // Event parameters: OnTVChannelSelected
 public class IVideoGrabberNETEvents_OnTVChannelSelectedEvent 
 {
@@ -828,4 +871,34 @@ public class IVideoGrabberNETEvents_OnTVChannelSelectedEvent
 		this.tunerAudioFrequency = tunerAudioFrequency;
 	}
 }
+public delegate void IVideoGrabberNETEvents_OnTVChannelSelectedEventHandler(object sender, IVideoGrabberNETEvents_OnTVChannelSelectedEvent e);
+// Event parameters: OnVideoCompressionSettings
+public class IVideoGrabberNETEvents_OnVideoCompressionSettingsEvent 
+{
+	public bool canKeyFrameRate ;
+	public bool canPFramesPerKeyFrame ;
+	public bool canQuality ;
+	public bool canWindowSize ;
+	public bool canSpecifyDataRate ;
+	public int defaultFrameRate ;
+	public int defaultPFramesPerKey ;
+	public double defaultQuality ;
+	public int defaultWindowSize ;
+	public int defaultDataRate ;
+
+	public IVideoGrabberNETEvents_OnVideoCompressionSettingsEvent(bool canKeyFrameRate, bool canPFramesPerKeyFrame, bool canQuality, bool canWindowSize, bool canSpecifyDataRate, int defaultFrameRate, int defaultPFramesPerKey, double defaultQuality, int defaultWindowSize, int defaultDataRate)
+	{
+		this.canKeyFrameRate = canKeyFrameRate;
+		this.canPFramesPerKeyFrame = canPFramesPerKeyFrame;
+		this.canQuality = canQuality;
+		this.canWindowSize = canWindowSize;
+		this.canSpecifyDataRate = canSpecifyDataRate;
+		this.defaultFrameRate = defaultFrameRate;
+		this.defaultPFramesPerKey = defaultPFramesPerKey;
+		this.defaultQuality = defaultQuality;
+		this.defaultWindowSize = defaultWindowSize;
+		this.defaultDataRate = defaultDataRate;
+	}
+}
+public delegate void IVideoGrabberNETEvents_OnVideoCompressionSettingsEventHandler(object sender, IVideoGrabberNETEvents_OnVideoCompressionSettingsEvent e);
 }

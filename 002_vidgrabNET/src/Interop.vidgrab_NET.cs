@@ -639,5 +639,625 @@ namespace vidgrab_NET
         void SetSubComponent([In] bool IsSubComponent);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-552)]
         void AboutBox();
+        [DispId(-518)]
+        string Caption { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(-518)] get; [param: MarshalAs(UnmanagedType.BStr), In] [MethodImpl(MethodImplOptions.InternalCall), DispId(-518)] set; }
+        [DispId(-514)]
+        bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(-514)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(-514)] set; }
+        [DispId(-501), ComAliasName("stdole.OLE_COLOR")]
+        uint Color { [MethodImpl(MethodImplOptions.InternalCall), DispId(-501)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(-501)] set; }
+        [DispId(554)]
+        int AnalogVideoStandard { [MethodImpl(MethodImplOptions.InternalCall), DispId(554)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(554)] set; }
+        [DispId(555)]
+        string AnalogVideoStandards { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(555)] get; }
+        [DispId(556)]
+        int AnalogVideoStandardsCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(556)] get; }
+        [DispId(557)]
+        string ASFProfiles { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(557)] get; }
+        [DispId(558)]
+        int ASFProfilesCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(558)] get; }
+        [DispId(559)]
+        int AudioBalance { [MethodImpl(MethodImplOptions.InternalCall), DispId(559)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(559)] set; }
+        [DispId(560)]
+        int AudioCompressor { [MethodImpl(MethodImplOptions.InternalCall), DispId(560)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(560)] set; }
+        [DispId(561)]
+        string AudioCompressorName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(561)] get; }
+        [DispId(562)]
+        string AudioCompressors { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(562)] get; }
+        [DispId(563)]
+        int AudioCompressorsCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(563)] get; }
+        [DispId(564)]
+        int AudioInput { [MethodImpl(MethodImplOptions.InternalCall), DispId(564)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(564)] set; }
+        [DispId(565)]
+        int AudioInputBalance { [MethodImpl(MethodImplOptions.InternalCall), DispId(565)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(565)] set; }
+        [DispId(566)]
+        int AudioInputLevel { [MethodImpl(MethodImplOptions.InternalCall), DispId(566)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(566)] set; }
+        [DispId(567)]
+        bool AudioInputMono { [MethodImpl(MethodImplOptions.InternalCall), DispId(567)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(567)] set; }
+        [DispId(568)]
+        string AudioInputs { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(568)] get; }
+        [DispId(569)]
+        int AudioInputsCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(569)] get; }
+        [DispId(570)]
+        string AudioDeviceName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(570)] get; }
+        [DispId(571)]
+        string AudioDevices { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(571)] get; }
+        [DispId(572)]
+        int AudioDevicesCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(572)] get; }
+        [DispId(573)]
+        string AudioFormats { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(573)] get; }
+        [DispId(574)]
+        string AudioRendererName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(574)] get; }
+        [DispId(575)]
+        string AudioRenderers { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(575)] get; }
+        [DispId(576)]
+        int AudioRenderersCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(576)] get; }
+        [DispId(577)]
+        int AudioVolume { [MethodImpl(MethodImplOptions.InternalCall), DispId(577)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(577)] set; }
+        [DispId(578)]
+        int BufferCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(578)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(578)] set; }
+        [DispId(579)]
+        bool Busy { [MethodImpl(MethodImplOptions.InternalCall), DispId(579)] get; }
+        [DispId(580)]
+        double RecordingDuration { [MethodImpl(MethodImplOptions.InternalCall), DispId(580)] get; }
+        [DispId(581)]
+        string RecordingFourCC { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(581)] get; }
+        [DispId(582)]
+        int Cropping_YMax { [MethodImpl(MethodImplOptions.InternalCall), DispId(582)] get; }
+        [DispId(583)]
+        int Cropping_XMax { [MethodImpl(MethodImplOptions.InternalCall), DispId(583)] get; }
+        [DispId(584)]
+        double CurrentFrameRate { [MethodImpl(MethodImplOptions.InternalCall), DispId(584)] get; }
+        [DispId(585)]
+        TxCurrentState CurrentState { [MethodImpl(MethodImplOptions.InternalCall), DispId(585)] get; }
+        [DispId(586)]
+        double DeliveredFrames { [MethodImpl(MethodImplOptions.InternalCall), DispId(586)] get; }
+        [DispId(587)]
+        int Display_VideoHeight { [MethodImpl(MethodImplOptions.InternalCall), DispId(587)] get; }
+        [DispId(588)]
+        int Display_VideoWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(588)] get; }
+        [DispId(589)]
+        int Display_VideoWindowHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(589)] get; }
+        [DispId(590)]
+        int DualDisplay_VideoWindowHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(590)] get; }
+        [DispId(591)]
+        int DroppedFrames { [MethodImpl(MethodImplOptions.InternalCall), DispId(591)] get; }
+        [DispId(592)]
+        int DualDisplay_VideoHeight { [MethodImpl(MethodImplOptions.InternalCall), DispId(592)] get; }
+        [DispId(593)]
+        int DualDisplay_VideoWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(593)] get; }
+        [DispId(594)]
+        TxFrameGrabberRGBFormat FrameGrabberCurrentRGBFormat { [MethodImpl(MethodImplOptions.InternalCall), DispId(594)] get; }
+        [DispId(595)]
+        bool HoldRecording { [MethodImpl(MethodImplOptions.InternalCall), DispId(595)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(595)] set; }
+        [DispId(596)]
+        int ImageOverlaySelector { [MethodImpl(MethodImplOptions.InternalCall), DispId(596)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(596)] set; }
+        [DispId(597)]
+        double ImageRatio { [MethodImpl(MethodImplOptions.InternalCall), DispId(597)] get; }
+        [DispId(598)]
+        bool InFrameProgressEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(598)] get; }
+        [DispId(599)]
+        bool IsAnalogVideoDecoderAvailable { [MethodImpl(MethodImplOptions.InternalCall), DispId(599)] get; }
+        [DispId(600)]
+        bool IsAudioCrossbarAvailable { [MethodImpl(MethodImplOptions.InternalCall), DispId(600)] get; }
+        [DispId(601)]
+        bool IsAudioDeviceASoundCard { [MethodImpl(MethodImplOptions.InternalCall), DispId(601)] get; }
+        [DispId(602)]
+        TxTriState IsAudioInputBalanceAvailable { [MethodImpl(MethodImplOptions.InternalCall), DispId(602)] get; }
+        [DispId(603)]
+        bool IsCameraControlAvailable { [MethodImpl(MethodImplOptions.InternalCall), DispId(603)] get; }
+        [DispId(604)]
+        bool IsDigitalVideoIn { [MethodImpl(MethodImplOptions.InternalCall), DispId(604)] get; }
+        [DispId(605)]
+        bool IsDVCommandAvailable { [MethodImpl(MethodImplOptions.InternalCall), DispId(605)] get; }
+        [DispId(606)]
+        bool IsHorizontalSyncLocked { [MethodImpl(MethodImplOptions.InternalCall), DispId(606)] get; }
+        [DispId(607)]
+        bool IsMpegStream { [MethodImpl(MethodImplOptions.InternalCall), DispId(607)] get; }
+        [DispId(608)]
+        TxTriState IsPlayerAudioStreamAvailable { [MethodImpl(MethodImplOptions.InternalCall), DispId(608)] get; }
+        [DispId(609)]
+        TxTriState IsPlayerVideoStreamAvailable { [MethodImpl(MethodImplOptions.InternalCall), DispId(609)] get; }
+        [DispId(610)]
+        bool IsRecordingPaused { [MethodImpl(MethodImplOptions.InternalCall), DispId(610)] get; }
+        [DispId(611)]
+        bool IsTimeCodeReaderAvailable { [MethodImpl(MethodImplOptions.InternalCall), DispId(611)] get; }
+        [DispId(612)]
+        bool IsTVTunerAvailable { [MethodImpl(MethodImplOptions.InternalCall), DispId(612)] get; }
+        [DispId(613)]
+        bool IsTVAutoTuneRunning { [MethodImpl(MethodImplOptions.InternalCall), DispId(613)] get; }
+        [DispId(614)]
+        bool IsTVAudioAvailable { [MethodImpl(MethodImplOptions.InternalCall), DispId(614)] get; }
+        [DispId(615)]
+        bool IsVideoControlAvailable { [MethodImpl(MethodImplOptions.InternalCall), DispId(615)] get; }
+        [DispId(616)]
+        bool IsVideoCrossbarAvailable { [MethodImpl(MethodImplOptions.InternalCall), DispId(616)] get; }
+        [DispId(617)]
+        bool IsVideoInterlaced { [MethodImpl(MethodImplOptions.InternalCall), DispId(617)] get; }
+        [DispId(618)]
+        bool IsVideoQualityAvailable { [MethodImpl(MethodImplOptions.InternalCall), DispId(618)] get; }
+        [DispId(619)]
+        bool IsVideoPortAvailable { [MethodImpl(MethodImplOptions.InternalCall), DispId(619)] get; }
+        [DispId(620)]
+        bool IsWDMVideoDriver { [MethodImpl(MethodImplOptions.InternalCall), DispId(620)] get; }
+        [DispId(621)]
+        string Last_BurstFrameCapture_FileName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(621)] get; }
+        [DispId(622)]
+        string Last_CaptureFrameTo_FileName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(622)] get; }
+        [DispId(623)]
+        string Last_Recording_FileName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(623)] get; }
+        [DispId(624)]
+        string Last_Clip_Played { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(624)] get; }
+        [DispId(625)]
+        double MotionDetector_GlobalMotionRatio { [MethodImpl(MethodImplOptions.InternalCall), DispId(625)] get; }
+        [DispId(626)]
+        int MotionDetector_GridXCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(626)] get; }
+        [DispId(627)]
+        int MotionDetector_GridYCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(627)] get; }
+        [DispId(628)]
+        bool MotionDetector_IsGridValid { [MethodImpl(MethodImplOptions.InternalCall), DispId(628)] get; }
+        [DispId(629)]
+        TxMpegStreamType MpegStreamType { [MethodImpl(MethodImplOptions.InternalCall), DispId(629)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(629)] set; }
+        [DispId(630)]
+        int PlaylistIndex { [MethodImpl(MethodImplOptions.InternalCall), DispId(630)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(630)] set; }
+        [DispId(631)]
+        string PlayerAudioCodec { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(631)] get; }
+        [DispId(632)]
+        double PlayerDuration { [MethodImpl(MethodImplOptions.InternalCall), DispId(632)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(632)] set; }
+        [DispId(633)]
+        double PlayerFrameCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(633)] get; }
+        [DispId(634)]
+        double PlayerFramePosition { [MethodImpl(MethodImplOptions.InternalCall), DispId(634)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(634)] set; }
+        [DispId(635)]
+        TxPlayerState PlayerState { [MethodImpl(MethodImplOptions.InternalCall), DispId(635)] get; }
+        [DispId(636)]
+        double PlayerTimePosition { [MethodImpl(MethodImplOptions.InternalCall), DispId(636)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(636)] set; }
+        [DispId(637)]
+        double PlayerFrameRate { [MethodImpl(MethodImplOptions.InternalCall), DispId(637)] get; }
+        [DispId(638)]
+        string PlayerVideoCodec { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(638)] get; }
+        [DispId(639)]
+        int RecordingBacktimedFramesCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(639)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(639)] set; }
+        [DispId(640)]
+        bool RecordingCanPause { [MethodImpl(MethodImplOptions.InternalCall), DispId(640)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(640)] set; }
+        [DispId(641)]
+        int RecordingHeight { [MethodImpl(MethodImplOptions.InternalCall), DispId(641)] get; }
+        [DispId(642)]
+        int RecordingWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(642)] get; }
+        [DispId(643)]
+        int SendToDV_DeviceIndex { [MethodImpl(MethodImplOptions.InternalCall), DispId(643)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(643)] set; }
+        [DispId(644)]
+        int SpeakerBalance { [MethodImpl(MethodImplOptions.InternalCall), DispId(644)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(644)] set; }
+        [DispId(645)]
+        int SpeakerVolume { [MethodImpl(MethodImplOptions.InternalCall), DispId(645)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(645)] set; }
+        [DispId(646)]
+        string StreamingURL { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(646)] get; }
+        [DispId(647)]
+        string SystemTempPath { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(647)] get; }
+        [DispId(648)]
+        int TextOverlay_Font { [MethodImpl(MethodImplOptions.InternalCall), DispId(648)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(648)] set; }
+        [DispId(649)]
+        int TextOverlay_Selector { [MethodImpl(MethodImplOptions.InternalCall), DispId(649)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(649)] set; }
+        [DispId(650)]
+        int TVChannel { [MethodImpl(MethodImplOptions.InternalCall), DispId(650)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(650)] set; }
+        [DispId(651)]
+        int TVCountryCode { [MethodImpl(MethodImplOptions.InternalCall), DispId(651)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(651)] set; }
+        [DispId(652)]
+        TxTunerInputType TVTunerInputType { [MethodImpl(MethodImplOptions.InternalCall), DispId(652)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(652)] set; }
+        [DispId(653)]
+        TxTunerMode TunerMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(653)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(653)] set; }
+        [DispId(654)]
+        int UniqueID { [MethodImpl(MethodImplOptions.InternalCall), DispId(654)] get; }
+        [DispId(655)]
+        bool VCRHorizontalLocking { [MethodImpl(MethodImplOptions.InternalCall), DispId(655)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(655)] set; }
+        [DispId(656)]
+        int VideoCompressor { [MethodImpl(MethodImplOptions.InternalCall), DispId(656)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(656)] set; }
+        [DispId(657)]
+        string VideoCompressorName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(657)] get; }
+        [DispId(658)]
+        string VideoCompressors { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(658)] get; }
+        [DispId(659)]
+        int VideoCompressorsCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(659)] get; }
+        [DispId(660)]
+        int VideoInput { [MethodImpl(MethodImplOptions.InternalCall), DispId(660)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(660)] set; }
+        [DispId(661)]
+        string VideoInputs { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(661)] get; }
+        [DispId(662)]
+        int VideoInputsCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(662)] get; }
+        [DispId(663)]
+        string VideoDeviceName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(663)] get; }
+        [DispId(664)]
+        string VideoDevices { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(664)] get; }
+        [DispId(665)]
+        string VideoDevicesId { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(665)] get; }
+        [DispId(666)]
+        int VideoDevicesCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(666)] get; }
+        [DispId(667)]
+        int VideoHeight { [MethodImpl(MethodImplOptions.InternalCall), DispId(667)] get; }
+        [DispId(668)]
+        int VideoWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(668)] get; }
+        [DispId(669)]
+        int VideoSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(669)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(669)] set; }
+        [DispId(670)]
+        string VideoSizes { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(670)] get; }
+        [DispId(671)]
+        int VideoSizesCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(671)] get; }
+        [DispId(672)]
+        string VideoSources { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(672)] get; }
+        [DispId(673)]
+        int VideoSourcesCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(673)] get; }
+        [DispId(674)]
+        int VideoSubtype { [MethodImpl(MethodImplOptions.InternalCall), DispId(674)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(674)] set; }
+        [DispId(675)]
+        string VideoSubtypes { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(675)] get; }
+        [DispId(676)]
+        int VideoSubtypesCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(676)] get; }
+        [DispId(677)]
+        TxAlignment Alignment { [MethodImpl(MethodImplOptions.InternalCall), DispId(677)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(677)] set; }
+        [DispId(678)]
+        bool FullRepaint { [MethodImpl(MethodImplOptions.InternalCall), DispId(678)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(678)] set; }
+        [DispId(679)]
+        bool ParentColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(679)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(679)] set; }
+        [DispId(680)]
+        bool Visible { [MethodImpl(MethodImplOptions.InternalCall), DispId(680)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(680)] set; }
+        [DispId(681)]
+        TxApplicationPriority ApplicationPriority { [MethodImpl(MethodImplOptions.InternalCall), DispId(681)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(681)] set; }
+        [DispId(682)]
+        int ASFAudioBitRate { [MethodImpl(MethodImplOptions.InternalCall), DispId(682)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(682)] set; }
+        [DispId(683)]
+        int ASFAudioChannels { [MethodImpl(MethodImplOptions.InternalCall), DispId(683)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(683)] set; }
+        [DispId(721)]
+        int BurstCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(721)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(721)] set; }
+        [DispId(722)]
+        int BurstInterval { [MethodImpl(MethodImplOptions.InternalCall), DispId(722)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(722)] set; }
+        [DispId(723)]
+        bool BurstMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(723)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(723)] set; }
+        [DispId(724)]
+        TxFrameCaptureDest BurstType { [MethodImpl(MethodImplOptions.InternalCall), DispId(724)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(724)] set; }
+        [DispId(725)]
+        bool CameraControlSettings { [MethodImpl(MethodImplOptions.InternalCall), DispId(725)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(725)] set; }
+        [DispId(726)]
+        string CaptureFileExt { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(726)] get; [param: MarshalAs(UnmanagedType.BStr), In] [MethodImpl(MethodImplOptions.InternalCall), DispId(726)] set; }
+        [DispId(727), ComAliasName("stdole.OLE_COLOR")]
+        uint ColorKey { [MethodImpl(MethodImplOptions.InternalCall), DispId(727)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(727)] set; }
+        [DispId(728)]
+        bool ColorKeyEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(728)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(728)] set; }
+        [DispId(729)]
+        TxCompressionMode CompressionMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(729)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(729)] set; }
+        [DispId(730)]
+        TxCompressionType CompressionType { [MethodImpl(MethodImplOptions.InternalCall), DispId(730)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(730)] set; }
+        [DispId(731)]
+        bool Display_Active { [MethodImpl(MethodImplOptions.InternalCall), DispId(731)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(731)] set; }
+        [DispId(732)]
+        bool Display_AutoSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(732)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(732)] set; }
+        [DispId(733)]
+        TxAspectRatio Display_AspectRatio { [MethodImpl(MethodImplOptions.InternalCall), DispId(733)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(733)] set; }
+        [DispId(734)]
+        bool Display_Embedded { [MethodImpl(MethodImplOptions.InternalCall), DispId(734)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(734)] set; }
+        [DispId(735)]
+        bool Display_FullScreen { [MethodImpl(MethodImplOptions.InternalCall), DispId(735)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(735)] set; }
+        [DispId(736)]
+        int Display_Height { [MethodImpl(MethodImplOptions.InternalCall), DispId(736)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(736)] set; }
+        [DispId(737)]
+        int Display_Left { [MethodImpl(MethodImplOptions.InternalCall), DispId(737)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(737)] set; }
+        [DispId(738)]
+        int Display_Monitor { [MethodImpl(MethodImplOptions.InternalCall), DispId(738)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(738)] set; }
+        [DispId(739)]
+        bool Display_MouseMovesWindow { [MethodImpl(MethodImplOptions.InternalCall), DispId(739)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(739)] set; }
+        [DispId(740)]
+        int Display_PanScanRatio { [MethodImpl(MethodImplOptions.InternalCall), DispId(740)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(740)] set; }
+        [DispId(741)]
+        bool Display_StayOnTop { [MethodImpl(MethodImplOptions.InternalCall), DispId(741)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(741)] set; }
+        [DispId(742)]
+        int Display_Top { [MethodImpl(MethodImplOptions.InternalCall), DispId(742)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(742)] set; }
+        [DispId(743)]
+        bool Display_VideoPortEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(743)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(743)] set; }
+        [DispId(744)]
+        bool Display_Visible { [MethodImpl(MethodImplOptions.InternalCall), DispId(744)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(744)] set; }
+        [DispId(745)]
+        int Display_Width { [MethodImpl(MethodImplOptions.InternalCall), DispId(745)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(745)] set; }
+        [DispId(746)]
+        int DroppedFramesPollingInterval { [MethodImpl(MethodImplOptions.InternalCall), DispId(746)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(746)] set; }
+        [DispId(747)]
+        bool DualDisplay_Active { [MethodImpl(MethodImplOptions.InternalCall), DispId(747)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(747)] set; }
+        [DispId(748)]
+        bool DualDisplay_AutoSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(748)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(748)] set; }
+        [DispId(749)]
+        TxAspectRatio DualDisplay_AspectRatio { [MethodImpl(MethodImplOptions.InternalCall), DispId(749)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(749)] set; }
+        [DispId(750)]
+        bool DualDisplay_Embedded { [MethodImpl(MethodImplOptions.InternalCall), DispId(750)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(750)] set; }
+        [DispId(751)]
+        bool DualDisplay_FullScreen { [MethodImpl(MethodImplOptions.InternalCall), DispId(751)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(751)] set; }
+        [DispId(752)]
+        int DualDisplay_Height { [MethodImpl(MethodImplOptions.InternalCall), DispId(752)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(752)] set; }
+        [DispId(753)]
+        int DualDisplay_Left { [MethodImpl(MethodImplOptions.InternalCall), DispId(753)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(753)] set; }
+        [DispId(754)]
+        int DualDisplay_Monitor { [MethodImpl(MethodImplOptions.InternalCall), DispId(754)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(754)] set; }
+        [DispId(755)]
+        bool DualDisplay_MouseMovesWindow { [MethodImpl(MethodImplOptions.InternalCall), DispId(755)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(755)] set; }
+        [DispId(756)]
+        int DualDisplay_PanScanRatio { [MethodImpl(MethodImplOptions.InternalCall), DispId(756)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(756)] set; }
+        [DispId(757)]
+        bool DualDisplay_StayOnTop { [MethodImpl(MethodImplOptions.InternalCall), DispId(757)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(757)] set; }
+        [DispId(758)]
+        int DualDisplay_Top { [MethodImpl(MethodImplOptions.InternalCall), DispId(758)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(758)] set; }
+        [DispId(796)]
+        bool ImageOverlayEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(796)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(796)] set; }
+        [DispId(797)]
+        string IPCameraURL { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(797)] get; [param: MarshalAs(UnmanagedType.BStr), In] [MethodImpl(MethodImplOptions.InternalCall), DispId(797)] set; }
+        [DispId(798)]
+        TxJPEGPerformance JPEGPerformance { [MethodImpl(MethodImplOptions.InternalCall), DispId(798)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(798)] set; }
+        [DispId(799)]
+        bool JPEGProgressiveDisplay { [MethodImpl(MethodImplOptions.InternalCall), DispId(799)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(799)] set; }
+        [DispId(800)]
+        int JPEGQuality { [MethodImpl(MethodImplOptions.InternalCall), DispId(800)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(800)] set; }
+        [DispId(801)]
+        string LicenseString { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(801)] get; [param: MarshalAs(UnmanagedType.BStr), In] [MethodImpl(MethodImplOptions.InternalCall), DispId(801)] set; }
+        [DispId(802)]
+        bool LogoDisplayed { [MethodImpl(MethodImplOptions.InternalCall), DispId(802)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(802)] set; }
+        [DispId(803)]
+        TxLogoLayout LogoLayout { [MethodImpl(MethodImplOptions.InternalCall), DispId(803)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(803)] set; }
+        [DispId(804)]
+        int MixAudioSamples_CurrentSourceLevel { [MethodImpl(MethodImplOptions.InternalCall), DispId(804)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(804)] set; }
+        [DispId(805)]
+        int MixAudioSamples_ExternalSourceLevel { [MethodImpl(MethodImplOptions.InternalCall), DispId(805)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(805)] set; }
+        [DispId(806)]
+        int Mixer_MosaicColumns { [MethodImpl(MethodImplOptions.InternalCall), DispId(806)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(806)] set; }
+        [DispId(807)]
+        int Mixer_MosaicLines { [MethodImpl(MethodImplOptions.InternalCall), DispId(807)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(807)] set; }
+        [DispId(808)]
+        bool MotionDetector_CompareBlue { [MethodImpl(MethodImplOptions.InternalCall), DispId(808)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(808)] set; }
+        [DispId(809)]
+        bool MotionDetector_CompareGreen { [MethodImpl(MethodImplOptions.InternalCall), DispId(809)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(809)] set; }
+        [DispId(810)]
+        bool MotionDetector_GreyScale { [MethodImpl(MethodImplOptions.InternalCall), DispId(810)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(810)] set; }
+        [DispId(811)]
+        bool MotionDetector_CompareRed { [MethodImpl(MethodImplOptions.InternalCall), DispId(811)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(811)] set; }
+        [DispId(812)]
+        bool MotionDetector_Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(812)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(812)] set; }
+        [DispId(813)]
+        string MotionDetector_Grid { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(813)] get; [param: MarshalAs(UnmanagedType.BStr), In] [MethodImpl(MethodImplOptions.InternalCall), DispId(813)] set; }
+        [DispId(814)]
+        double MotionDetector_MaxDetectionsPerSecond { [MethodImpl(MethodImplOptions.InternalCall), DispId(814)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(814)] set; }
+        [DispId(815)]
+        int MotionDetector_ReduceCPULoad { [MethodImpl(MethodImplOptions.InternalCall), DispId(815)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(815)] set; }
+        [DispId(816)]
+        bool MotionDetector_ReduceVideoNoise { [MethodImpl(MethodImplOptions.InternalCall), DispId(816)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(816)] set; }
+        [DispId(817)]
+        bool MotionDetector_Triggered { [MethodImpl(MethodImplOptions.InternalCall), DispId(817)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(817)] set; }
+        [DispId(818)]
+        bool MultiplexedInputEmulation { [MethodImpl(MethodImplOptions.InternalCall), DispId(818)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(818)] set; }
+        [DispId(819)]
+        TxMultiplexedRole MultiplexedRole { [MethodImpl(MethodImplOptions.InternalCall), DispId(819)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(819)] set; }
+        [DispId(820)]
+        int MultiplexedSwitchDelay { [MethodImpl(MethodImplOptions.InternalCall), DispId(820)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(820)] set; }
+        [DispId(821)]
+        int MultiplexedStabilizationDelay { [MethodImpl(MethodImplOptions.InternalCall), DispId(821)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(821)] set; }
+        [DispId(822)]
+        bool MuteAudioRendering { [MethodImpl(MethodImplOptions.InternalCall), DispId(822)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(822)] set; }
+        [DispId(823)]
+        TxNotificationMethod NotificationMethod { [MethodImpl(MethodImplOptions.InternalCall), DispId(823)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(823)] set; }
+        [DispId(824)]
+        int NotificationSleepTime { [MethodImpl(MethodImplOptions.InternalCall), DispId(824)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(824)] set; }
+        [DispId(825)]
+        TxThreadPriority NotificationPriority { [MethodImpl(MethodImplOptions.InternalCall), DispId(825)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(825)] set; }
+        [DispId(826)]
+        bool OverlayAfterTransform { [MethodImpl(MethodImplOptions.InternalCall), DispId(826)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(826)] set; }
+        [DispId(827)]
+        bool PlayerAudioRendering { [MethodImpl(MethodImplOptions.InternalCall), DispId(827)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(827)] set; }
+        [DispId(828)]
+        TxDVSize PlayerDVSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(828)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(828)] set; }
+        [DispId(829)]
+        int PlayerFastSeekSpeedRatio { [MethodImpl(MethodImplOptions.InternalCall), DispId(829)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(829)] set; }
+        [DispId(830)]
+        string PlayerFileName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(830)] get; [param: MarshalAs(UnmanagedType.BStr), In] [MethodImpl(MethodImplOptions.InternalCall), DispId(830)] set; }
+        [DispId(831)]
+        string PlayerForcedCodec { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(831)] get; [param: MarshalAs(UnmanagedType.BStr), In] [MethodImpl(MethodImplOptions.InternalCall), DispId(831)] set; }
+        [DispId(832)]
+        bool PlayerRefreshPausedDisplay { [MethodImpl(MethodImplOptions.InternalCall), DispId(832)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(832)] set; }
+        [DispId(869)]
+        bool ScreenRecordingThroughClipboard { [MethodImpl(MethodImplOptions.InternalCall), DispId(869)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(869)] set; }
+        [DispId(870)]
+        bool ScreenRecordingWithCursor { [MethodImpl(MethodImplOptions.InternalCall), DispId(870)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(870)] set; }
+        [DispId(871)]
+        bool ShapeOverlayEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(871)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(871)] set; }
+        [DispId(872)]
+        bool SpeakerControl { [MethodImpl(MethodImplOptions.InternalCall), DispId(872)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(872)] set; }
+        [DispId(873)]
+        string StoragePath { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(873)] get; [param: MarshalAs(UnmanagedType.BStr), In] [MethodImpl(MethodImplOptions.InternalCall), DispId(873)] set; }
+        [DispId(874)]
+        bool StoreDeviceSettingsInRegistry { [MethodImpl(MethodImplOptions.InternalCall), DispId(874)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(874)] set; }
+        [DispId(875)]
+        bool Synchronized { [MethodImpl(MethodImplOptions.InternalCall), DispId(875)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(875)] set; }
+        [DispId(876)]
+        bool SyncCommands { [MethodImpl(MethodImplOptions.InternalCall), DispId(876)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(876)] set; }
+        [DispId(877)]
+        TxSyncPreview SyncPreview { [MethodImpl(MethodImplOptions.InternalCall), DispId(877)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(877)] set; }
+        [DispId(878)]
+        bool TextOverlay_Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(878)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(878)] set; }
+        [DispId(879)]
+        int TextOverlay_Left { [MethodImpl(MethodImplOptions.InternalCall), DispId(879)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(879)] set; }
+        [DispId(880)]
+        int TextOverlay_Top { [MethodImpl(MethodImplOptions.InternalCall), DispId(880)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(880)] set; }
+        [DispId(881)]
+        int TextOverlay_Right { [MethodImpl(MethodImplOptions.InternalCall), DispId(881)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(881)] set; }
+        [DispId(882)]
+        bool TextOverlay_Shadow { [MethodImpl(MethodImplOptions.InternalCall), DispId(882)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(882)] set; }
+        [DispId(883), ComAliasName("stdole.OLE_COLOR")]
+        uint TextOverlay_ShadowColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(883)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(883)] set; }
+        [DispId(884)]
+        TxCardinalDirection TextOverlay_ShadowDirection { [MethodImpl(MethodImplOptions.InternalCall), DispId(884)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(884)] set; }
+        [DispId(885), ComAliasName("stdole.OLE_COLOR")]
+        uint TextOverlay_BkColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(885)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(885)] set; }
+        [DispId(886)]
+        TxTextOverlayAlign TextOverlay_Align { [MethodImpl(MethodImplOptions.InternalCall), DispId(886)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(886)] set; }
+        [DispId(887), ComAliasName("stdole.OLE_COLOR")]
+        uint TextOverlay_FontColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(887)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(887)] set; }
+        [DispId(888)]
+        string TextOverlay_String { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(888)] get; [param: MarshalAs(UnmanagedType.BStr), In] [MethodImpl(MethodImplOptions.InternalCall), DispId(888)] set; }
+        [DispId(889)]
+        bool TextOverlay_Transparent { [MethodImpl(MethodImplOptions.InternalCall), DispId(889)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(889)] set; }
+        [DispId(890)]
+        bool TranslateMouseCoordinates { [MethodImpl(MethodImplOptions.InternalCall), DispId(890)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(890)] set; }
+        [DispId(891)]
+        bool TVUseFrequencyOverrides { [MethodImpl(MethodImplOptions.InternalCall), DispId(891)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(891)] set; }
+        [DispId(892)]
+        int TunerFrequency { [MethodImpl(MethodImplOptions.InternalCall), DispId(892)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(892)] set; }
+        [DispId(893)]
+        bool UseClock { [MethodImpl(MethodImplOptions.InternalCall), DispId(893)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(893)] set; }
+        [DispId(894)]
+        string Version { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(894)] get; [param: MarshalAs(UnmanagedType.BStr), In] [MethodImpl(MethodImplOptions.InternalCall), DispId(894)] set; }
+        [DispId(895)]
+        int VideoDevice { [MethodImpl(MethodImplOptions.InternalCall), DispId(895)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(895)] set; }
+        [DispId(896)]
+        int VideoCompression_DataRate { [MethodImpl(MethodImplOptions.InternalCall), DispId(896)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(896)] set; }
+        [DispId(897)]
+        int VideoCompression_KeyFrameRate { [MethodImpl(MethodImplOptions.InternalCall), DispId(897)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(897)] set; }
+        [DispId(898)]
+        int VideoCompression_PFramesPerKeyFrame { [MethodImpl(MethodImplOptions.InternalCall), DispId(898)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(898)] set; }
+        [DispId(899)]
+        double VideoCompression_Quality { [MethodImpl(MethodImplOptions.InternalCall), DispId(899)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(899)] set; }
+        [DispId(900)]
+        int VideoCompression_WindowSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(900)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(900)] set; }
+        [DispId(901)]
+        bool VideoControlSettings { [MethodImpl(MethodImplOptions.InternalCall), DispId(901)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(901)] set; }
+        [DispId(902)]
+        TxFileSort VideoFromImages_BitmapsSortedBy { [MethodImpl(MethodImplOptions.InternalCall), DispId(902)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(902)] set; }
+        [DispId(903)]
+        bool VideoFromImages_RepeatIndefinitely { [MethodImpl(MethodImplOptions.InternalCall), DispId(903)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(903)] set; }
+        [DispId(904)]
+        string VideoFromImages_SourceDirectory { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(904)] get; [param: MarshalAs(UnmanagedType.BStr), In] [MethodImpl(MethodImplOptions.InternalCall), DispId(904)] set; }
+        [DispId(905)]
+        string VideoFromImages_TemporaryFile { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(905)] get; [param: MarshalAs(UnmanagedType.BStr), In] [MethodImpl(MethodImplOptions.InternalCall), DispId(905)] set; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetMpegStreamType([In] TxMpegStreamType value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetTVTunerInputType([In] TxTunerInputType value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetTunerMode([In] TxTunerMode value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        TxTriState GetIsAudioInputBalanceAvailable();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        TxTriState GetIsPlayerAudioStreamAvailable();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        TxTriState GetIsPlayerVideoStreamAvailable();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        TxMpegStreamType GetMpegStreamType();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        TxPlayerState GetPlayerState();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        TxTunerInputType GetTVTunerInputType();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        TxTunerMode GetTunerMode();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        TxCursors GetBusyCursor();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetBusyCursor([In] TxCursors value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        TxCursors GetVideoCursor();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetVideoCursor([In] TxCursors value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        TxCursors GetNormalCursor();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetNormalCursor([In] TxCursors value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        TxCurrentState GetCurrentState();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        TxFrameGrabberRGBFormat GetFrameGrabberCurrentRGBFormat();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int ThirdPartyFilter_AddToList([In] TxThirdPartyFilterList location, [MarshalAs(UnmanagedType.BStr), In] string gUIDString, [MarshalAs(UnmanagedType.BStr), In] string name, [In] bool enable, [In] bool canSaveFilterState);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ThirdPartyFilter_ClearList([In] TxThirdPartyFilterList location);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ThirdPartyFilter_Enable([In] TxThirdPartyFilterList location, [In] int index, [In] bool enable);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ThirdPartyFilter_RemoveFromList([In] TxThirdPartyFilterList location, [In] int index);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ThirdPartyFilter_ShowDialog([In] TxThirdPartyFilterList location, [In] int index);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        string AVIHeaderInfo([MarshalAs(UnmanagedType.BStr), In] string aVIFile, [In] TxHeaderAttribute headerAttribute);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int CameraControlValue([In] TxCameraControl setting);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool CameraControlAuto([In] TxCameraControl setting);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int CameraControlDefault([In] TxCameraControl setting);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int CameraControlMin([In] TxCameraControl setting);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int CameraControlMax([In] TxCameraControl setting);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int CameraControlStep([In] TxCameraControl setting);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool CaptureFrameTo([In] TxFrameCaptureDest dest, [MarshalAs(UnmanagedType.BStr), In] string fileName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool CaptureFrameSyncTo([In] TxFrameCaptureDest dest, [MarshalAs(UnmanagedType.BStr), In] string fileName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int GetFrameInfo([In] int frameId, [In] TxFrameInfoId frameInfoId);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int GetMiscDeviceControl([In] TxMiscDeviceControl miscDeviceControl, [In] int index);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        string GetLogString([In] TxLogType param1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int GetTVChannelInfo([In] TxTVChannelInfo param1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool GetVMR9ImageAdjustmentBounds([In] bool mainDisplay, [In] TxVMR9ImageAdjustment vMR9ControlSetting, out int minValue, out int maxValue, out int stepSize, out int defaultValue, out int currentValue);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint GetVUMeterSetting([In] uint channelIndex, [In] TxVUMeterSetting vUMeterSetting);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        TxGraphState GraphState();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool IsCameraControlSettingAvailable([In] TxCameraControl setting);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool IsDialogAvailable([In] TxDialog dialog);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool IsVideoQualitySettingAvailable([In] TxVideoQuality setting);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool IsVideoControlModeAvailable([In] TxVideoControl mode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool MixAudioSamples([In] int pSampleBuffer, [In] int sampleBufferSize, [In] int sampleDataLength, [In] TxFormatType sampleFormatType, [In] int pFormat, [In] double sampleStartTime, [In] double sampleStopTime);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int MotionDetector_CellColorIntensity([In] TxRGBSelector rGBSelector, [In] int x, [In] int y);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int MotionDetector_GlobalColorIntensity([In] TxRGBSelector rGBSelector);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int VideoQualityValue([In] TxVideoQuality setting);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool VideoQualityAuto([In] TxVideoQuality setting);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int VideoQualityDefault([In] TxVideoQuality setting);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int VideoQualityMin([In] TxVideoQuality setting);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int VideoQualityMax([In] TxVideoQuality setting);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int VideoQualityStep([In] TxVideoQuality setting);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void NotifyPlayerTrackbarAction([In] TxTrackbarAction trackbarAction);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Playlist([In] TxPlaylist playlistAction, [MarshalAs(UnmanagedType.BStr), In] string videoClip);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SendDVCommand([In] TxDVCommand dVCommand);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAuthentication([In] TxAuthenticationType authenticationType, [MarshalAs(UnmanagedType.BStr), In] string userName, [MarshalAs(UnmanagedType.BStr), In] string password);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SetCameraControl([In] TxCameraControl setting, [In] bool setAuto, [In] bool setDefault, [In] int setValue);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SetVideoQuality([In] TxVideoQuality setting, [In] bool setAuto, [In] bool setDefault, [In] int setValue);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SetVMR9ImageAdjustmentValue([In] bool mainDisplay, [In] TxVMR9ImageAdjustment vMR9ControlSetting, [In] int param3, [In] bool fixRange);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ShowDialog([In] TxDialog dialog);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetHeaderAttribute([In] TxHeaderAttribute headerAttribute, [MarshalAs(UnmanagedType.BStr), In] string value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SetIPCameraSetting([In] TxIPCameraSetting setting, [In] int param2);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool PutMiscDeviceControl([In] TxMiscDeviceControl miscDeviceControl, [In] int index, [In] int param3);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetVUMeterSetting([In] uint channelIndex, [In] TxVUMeterSetting vUMeterSetting, [In] uint value);
     }
 }
