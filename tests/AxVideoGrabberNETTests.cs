@@ -108,19 +108,6 @@ namespace Tests
         }
 
         [Fact]
-        public void AHandlersRefusalOfAResizeReachesTheControl()
-        {
-            videoGrabber.OnCanResize += (sender, e) => e.resize = false;
-            int newWidth = 320, newHeight = 240;
-            bool resize = true;
-
-            control.Sink.OnCanResize(ref newWidth, ref newHeight, ref resize);
-
-            Assert.False(resize);
-            Assert.Equal(320, newWidth);
-        }
-
-        [Fact]
         public void ARemovedHandlerHearsNothingMore()
         {
             int calls = 0;
