@@ -16,12 +16,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler1 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler1, value)));
+                this.onVideoDeviceSelected = ((System.EventHandler)(System.Delegate.Combine(this.onVideoDeviceSelected, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler1 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler1, value)));
+                this.onVideoDeviceSelected = ((System.EventHandler)(System.Delegate.Remove(this.onVideoDeviceSelected, value)));
             }
         }
         
@@ -50,12 +50,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler2 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler2, value)));
+                this.onResize = ((System.EventHandler)(System.Delegate.Combine(this.onResize, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler2 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler2, value)));
+                this.onResize = ((System.EventHandler)(System.Delegate.Remove(this.onResize, value)));
             }
         }
         
@@ -118,12 +118,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler3 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler3, value)));
+                this.onAudioDeviceSelected = ((System.EventHandler)(System.Delegate.Combine(this.onAudioDeviceSelected, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler3 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler3, value)));
+                this.onAudioDeviceSelected = ((System.EventHandler)(System.Delegate.Remove(this.onAudioDeviceSelected, value)));
             }
         }
         
@@ -152,12 +152,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler4 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler4, value)));
+                this.onBacktimedFramesCountReached = ((System.EventHandler)(System.Delegate.Combine(this.onBacktimedFramesCountReached, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler4 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler4, value)));
+                this.onBacktimedFramesCountReached = ((System.EventHandler)(System.Delegate.Remove(this.onBacktimedFramesCountReached, value)));
             }
         }
         
@@ -186,12 +186,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler5 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler5, value)));
+                this.onClick = ((System.EventHandler)(System.Delegate.Combine(this.onClick, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler5 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler5, value)));
+                this.onClick = ((System.EventHandler)(System.Delegate.Remove(this.onClick, value)));
             }
         }
         
@@ -203,12 +203,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler6 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler6, value)));
+                this.onDblClick = ((System.EventHandler)(System.Delegate.Combine(this.onDblClick, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler6 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler6, value)));
+                this.onDblClick = ((System.EventHandler)(System.Delegate.Remove(this.onDblClick, value)));
             }
         }
         
@@ -373,12 +373,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler7 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler7, value)));
+                this.onDeviceLost = ((System.EventHandler)(System.Delegate.Combine(this.onDeviceLost, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler7 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler7, value)));
+                this.onDeviceLost = ((System.EventHandler)(System.Delegate.Remove(this.onDeviceLost, value)));
             }
         }
         
@@ -407,12 +407,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler8 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler8, value)));
+                this.onDiskFull = ((System.EventHandler)(System.Delegate.Combine(this.onDiskFull, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler8 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler8, value)));
+                this.onDiskFull = ((System.EventHandler)(System.Delegate.Remove(this.onDiskFull, value)));
             }
         }
         
@@ -543,12 +543,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler9 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler9, value)));
+                this.onGraphBuilt = ((System.EventHandler)(System.Delegate.Combine(this.onGraphBuilt, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler9 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler9, value)));
+                this.onGraphBuilt = ((System.EventHandler)(System.Delegate.Remove(this.onGraphBuilt, value)));
             }
         }
         
@@ -560,12 +560,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler10 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler10, value)));
+                this.onInactive = ((System.EventHandler)(System.Delegate.Combine(this.onInactive, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler10 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler10, value)));
+                this.onInactive = ((System.EventHandler)(System.Delegate.Remove(this.onInactive, value)));
             }
         }
         
@@ -577,12 +577,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler11 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler11, value)));
+                this.onLastCommandCompleted = ((System.EventHandler)(System.Delegate.Combine(this.onLastCommandCompleted, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler11 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler11, value)));
+                this.onLastCommandCompleted = ((System.EventHandler)(System.Delegate.Remove(this.onLastCommandCompleted, value)));
             }
         }
         
@@ -720,12 +720,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler12 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler12, value)));
+                this.onNoVideoDevices = ((System.EventHandler)(System.Delegate.Combine(this.onNoVideoDevices, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler12 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler12, value)));
+                this.onNoVideoDevices = ((System.EventHandler)(System.Delegate.Remove(this.onNoVideoDevices, value)));
             }
         }
         
@@ -754,12 +754,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler13 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler13, value)));
+                this.onPlayerEndOfPlaylist = ((System.EventHandler)(System.Delegate.Combine(this.onPlayerEndOfPlaylist, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler13 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler13, value)));
+                this.onPlayerEndOfPlaylist = ((System.EventHandler)(System.Delegate.Remove(this.onPlayerEndOfPlaylist, value)));
             }
         }
         
@@ -771,12 +771,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler14 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler14, value)));
+                this.onPlayerEndOfStream = ((System.EventHandler)(System.Delegate.Combine(this.onPlayerEndOfStream, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler14 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler14, value)));
+                this.onPlayerEndOfStream = ((System.EventHandler)(System.Delegate.Remove(this.onPlayerEndOfStream, value)));
             }
         }
         
@@ -788,12 +788,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler15 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler15, value)));
+                this.onPlayerOpened = ((System.EventHandler)(System.Delegate.Combine(this.onPlayerOpened, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler15 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler15, value)));
+                this.onPlayerOpened = ((System.EventHandler)(System.Delegate.Remove(this.onPlayerOpened, value)));
             }
         }
         
@@ -822,12 +822,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler16 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler16, value)));
+                this.onPreviewStarted = ((System.EventHandler)(System.Delegate.Combine(this.onPreviewStarted, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler16 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler16, value)));
+                this.onPreviewStarted = ((System.EventHandler)(System.Delegate.Remove(this.onPreviewStarted, value)));
             }
         }
         
@@ -924,12 +924,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler17 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler17, value)));
+                this.onRecordingPaused = ((System.EventHandler)(System.Delegate.Combine(this.onRecordingPaused, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler17 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler17, value)));
+                this.onRecordingPaused = ((System.EventHandler)(System.Delegate.Remove(this.onRecordingPaused, value)));
             }
         }
         
@@ -941,12 +941,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler18 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler18, value)));
+                this.onRecordingReadyToStart = ((System.EventHandler)(System.Delegate.Combine(this.onRecordingReadyToStart, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler18 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler18, value)));
+                this.onRecordingReadyToStart = ((System.EventHandler)(System.Delegate.Remove(this.onRecordingReadyToStart, value)));
             }
         }
         
@@ -1026,12 +1026,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler19 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler19, value)));
+                this.onReinitializing = ((System.EventHandler)(System.Delegate.Combine(this.onReinitializing, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler19 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler19, value)));
+                this.onReinitializing = ((System.EventHandler)(System.Delegate.Remove(this.onReinitializing, value)));
             }
         }
         
@@ -1060,12 +1060,12 @@ namespace Axvidgrab_NET
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.notificationHandler20 = ((System.EventHandler)(System.Delegate.Combine(this.notificationHandler20, value)));
+                this.onTVChannelScanCompleted = ((System.EventHandler)(System.Delegate.Combine(this.onTVChannelScanCompleted, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.notificationHandler20 = ((System.EventHandler)(System.Delegate.Remove(this.notificationHandler20, value)));
+                this.onTVChannelScanCompleted = ((System.EventHandler)(System.Delegate.Remove(this.onTVChannelScanCompleted, value)));
             }
         }
         

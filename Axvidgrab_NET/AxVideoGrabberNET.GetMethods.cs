@@ -875,8 +875,8 @@ namespace Axvidgrab_NET{
             }
         }
         internal void RaiseOnOnVideoDeviceSelected(object sender, System.EventArgs e){
-            if ((this.notificationHandler1 != null)){
-                this.notificationHandler1(sender, e);
+            if ((this.onVideoDeviceSelected != null)){
+                this.onVideoDeviceSelected(sender, e);
             }
         }
         internal void RaiseOnOnVideoFromBitmapsNextFrameNeeded(object sender, IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEvent e){
@@ -885,8 +885,8 @@ namespace Axvidgrab_NET{
             }
         }
         internal void RaiseOnOnResize(object sender, System.EventArgs e){
-            if ((this.notificationHandler2 != null)){
-                this.notificationHandler2(sender, e);
+            if ((this.onResize != null)){
+                this.onResize(sender, e);
             }
         }
         internal void RaiseOnOnCanResize(object sender, IVideoGrabberNETEvents_OnCanResizeEvent e){

@@ -47,9 +47,9 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnAudioDeviceSelected(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler3 != null)) 
+		if ((this.onAudioDeviceSelected != null)) 
 		{
-			this.notificationHandler3(sender, e);
+			this.onAudioDeviceSelected(sender, e);
 		}
 	}
 
@@ -63,9 +63,9 @@ namespace Axvidgrab_NET
 
 	internal void RaiseOnOnBacktimedFramesCountReached(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler4 != null)) 
+		if ((this.onBacktimedFramesCountReached != null)) 
 		{
-			this.notificationHandler4(sender, e);
+			this.onBacktimedFramesCountReached(sender, e);
 		}
 	}
 
@@ -83,17 +83,17 @@ namespace Axvidgrab_NET
 
 	internal void RaiseOnOnClick(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler5 != null)) 
+		if ((this.onClick != null)) 
 		{
-			this.notificationHandler5(sender, e);
+			this.onClick(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnDblClick(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler6 != null)) 
+		if ((this.onDblClick != null)) 
 		{
-			this.notificationHandler6(sender, e);
+			this.onDblClick(sender, e);
 		}
 	}
 
@@ -179,9 +179,9 @@ namespace Axvidgrab_NET
 
 	internal void RaiseOnOnDeviceLost(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler7 != null)) 
+		if ((this.onDeviceLost != null)) 
 		{
-			this.notificationHandler7(sender, e);
+			this.onDeviceLost(sender, e);
 		}
 	}
 
@@ -198,9 +198,9 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnDiskFull(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler8 != null)) 
+		if ((this.onDiskFull != null)) 
 		{
-			this.notificationHandler8(sender, e);
+			this.onDiskFull(sender, e);
 		}
 	}
 
@@ -270,25 +270,25 @@ namespace Axvidgrab_NET
 
 	internal void RaiseOnOnGraphBuilt(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler9 != null)) 
+		if ((this.onGraphBuilt != null)) 
 		{
-			this.notificationHandler9(sender, e);
+			this.onGraphBuilt(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnInactive(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler10 != null)) 
+		if ((this.onInactive != null)) 
 		{
-			this.notificationHandler10(sender, e);
+			this.onInactive(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnLastCommandCompleted(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler11 != null)) 
+		if ((this.onLastCommandCompleted != null)) 
 		{
-			this.notificationHandler11(sender, e);
+			this.onLastCommandCompleted(sender, e);
 		}
 	}
 
@@ -354,9 +354,9 @@ namespace Axvidgrab_NET
 
 	internal void RaiseOnOnNoVideoDevices(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler12 != null)) 
+		if ((this.onNoVideoDevices != null)) 
 		{
-			this.notificationHandler12(sender, e);
+			this.onNoVideoDevices(sender, e);
 		}
 	}
 
@@ -373,25 +373,25 @@ namespace Axvidgrab_NET
 
 	internal void RaiseOnOnPlayerEndOfPlaylist(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler13 != null)) 
+		if ((this.onPlayerEndOfPlaylist != null)) 
 		{
-			this.notificationHandler13(sender, e);
+			this.onPlayerEndOfPlaylist(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnPlayerEndOfStream(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler14 != null)) 
+		if ((this.onPlayerEndOfStream != null)) 
 		{
-			this.notificationHandler14(sender, e);
+			this.onPlayerEndOfStream(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnPlayerOpened(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler15 != null)) 
+		if ((this.onPlayerOpened != null)) 
 		{
-			this.notificationHandler15(sender, e);
+			this.onPlayerOpened(sender, e);
 		}
 	}
 
@@ -405,9 +405,9 @@ namespace Axvidgrab_NET
 
 	internal void RaiseOnOnPreviewStarted(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler16 != null)) 
+		if ((this.onPreviewStarted != null)) 
 		{
-			this.notificationHandler16(sender, e);
+			this.onPreviewStarted(sender, e);
 		}
 	}
 
@@ -469,17 +469,17 @@ namespace Axvidgrab_NET
 
 	internal void RaiseOnOnRecordingPaused(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler17 != null)) 
+		if ((this.onRecordingPaused != null)) 
 		{
-			this.notificationHandler17(sender, e);
+			this.onRecordingPaused(sender, e);
 		}
 	}
 
 	internal void RaiseOnOnRecordingReadyToStart(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler18 != null)) 
+		if ((this.onRecordingReadyToStart != null)) 
 		{
-			this.notificationHandler18(sender, e);
+			this.onRecordingReadyToStart(sender, e);
 		}
 	}
 
@@ -520,9 +520,9 @@ namespace Axvidgrab_NET
 	/// </summary>
 	internal void RaiseOnOnReinitializing(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler19 != null)) 
+		if ((this.onReinitializing != null)) 
 		{
-			this.notificationHandler19(sender, e);
+			this.onReinitializing(sender, e);
 		}
 	}
 
@@ -536,9 +536,9 @@ namespace Axvidgrab_NET
 
 	internal void RaiseOnOnTVChannelScanCompleted(object sender, EventArgs e) 
 	{
-		if ((this.notificationHandler20 != null)) 
+		if ((this.onTVChannelScanCompleted != null)) 
 		{
-			this.notificationHandler20(sender, e);
+			this.onTVChannelScanCompleted(sender, e);
 		}
 	}
 

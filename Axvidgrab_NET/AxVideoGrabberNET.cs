@@ -31,11 +31,11 @@ namespace Axvidgrab_NET
         /// </summary>
         private AxHost.ConnectionPointCookie cookie;
         
-        private EventHandler notificationHandler1;
+        private EventHandler onVideoDeviceSelected;
         
         private IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler onVideoFromBitmapsNextFrameNeeded;
         
-        private System.EventHandler notificationHandler2;
+        private System.EventHandler onResize;
         
         private IVideoGrabberNETEvents_OnCanResizeEventHandler onCanResize;
         
@@ -43,17 +43,17 @@ namespace Axvidgrab_NET
         
         private IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler onAVIDurationUpdated;
         
-        private System.EventHandler notificationHandler3;
+        private System.EventHandler onAudioDeviceSelected;
         
         private IVideoGrabberNETEvents_OnAudioPeakEventHandler onAudioPeak;
         
-        private System.EventHandler notificationHandler4;
+        private System.EventHandler onBacktimedFramesCountReached;
         
         private IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler onBitmapsLoadingProgress;
         
-        private System.EventHandler notificationHandler5;
+        private System.EventHandler onClick;
         
-        private System.EventHandler notificationHandler6;
+        private System.EventHandler onDblClick;
         
         private IVideoGrabberNETEvents_OnClientConnectionEventHandler onClientConnection;
         
@@ -73,11 +73,11 @@ namespace Axvidgrab_NET
         
         private IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEventHandler onDeviceArrivalOrRemoval;
         
-        private System.EventHandler notificationHandler7;
+        private System.EventHandler onDeviceLost;
         
         private IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEventHandler onDirectNetworkStreamingHostUrl;
         
-        private System.EventHandler notificationHandler8;
+        private System.EventHandler onDiskFull;
         
         private IVideoGrabberNETEvents_OnDVDiscontinuityEventHandler onDVDiscontinuity;
         
@@ -93,11 +93,11 @@ namespace Axvidgrab_NET
         
         private IVideoGrabberNETEvents_OnFrameProgressEventHandler onFrameProgress;
         
-        private System.EventHandler notificationHandler9;
+        private System.EventHandler onGraphBuilt;
         
-        private System.EventHandler notificationHandler10;
+        private System.EventHandler onInactive;
         
-        private System.EventHandler notificationHandler11;
+        private System.EventHandler onLastCommandCompleted;
         
         private IVideoGrabberNETEvents_OnKeyPressEventHandler onKeyPress;
         
@@ -113,19 +113,19 @@ namespace Axvidgrab_NET
         
         private IVideoGrabberNETEvents_OnMouseUpEventHandler onMouseUp;
         
-        private System.EventHandler notificationHandler12;
+        private System.EventHandler onNoVideoDevices;
         
         private IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler onPlayerBufferingData;
         
-        private System.EventHandler notificationHandler13;
+        private System.EventHandler onPlayerEndOfPlaylist;
         
-        private System.EventHandler notificationHandler14;
+        private System.EventHandler onPlayerEndOfStream;
         
-        private System.EventHandler notificationHandler15;
+        private System.EventHandler onPlayerOpened;
         
         private IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler onPlayerUpdateTrackbarPosition;
         
-        private System.EventHandler notificationHandler16;
+        private System.EventHandler onPreviewStarted;
         
         private IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler onPlayerStateChanged;
         
@@ -137,9 +137,9 @@ namespace Axvidgrab_NET
         
         private IVideoGrabberNETEvents_OnRecordingCompletedEventHandler onRecordingCompleted;
         
-        private System.EventHandler notificationHandler17;
+        private System.EventHandler onRecordingPaused;
         
-        private System.EventHandler notificationHandler18;
+        private System.EventHandler onRecordingReadyToStart;
         
         private IVideoGrabberNETEvents_OnRecordingStartedEventHandler onRecordingStarted;
         
@@ -149,11 +149,11 @@ namespace Axvidgrab_NET
         
         private IVideoGrabberNETEvents_OnReencodingStartedEventHandler onReencodingStarted;
         
-        private System.EventHandler notificationHandler19;
+        private System.EventHandler onReinitializing;
         
         private IVideoGrabberNETEvents_OnResizeVideoEventHandler onResizeVideo;
         
-        private System.EventHandler notificationHandler20;
+        private System.EventHandler onTVChannelScanCompleted;
         
         private IVideoGrabberNETEvents_OnTVChannelScanStartedEventHandler onTVChannelScanStarted;
         
