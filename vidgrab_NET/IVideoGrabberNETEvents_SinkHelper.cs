@@ -82,11 +82,11 @@ namespace vidgrab_NET
                 this.m_OnVideoDeviceSelectedDelegate();
             }
         }
-        public void OnVideoFromBitmapsNextFrameNeeded(bool FreeRenderVideoMemPtr, ref int ms, ref bool VideoSizeChanged, ref string VideoNewSize, ref bool DropCurrentFrame)
+        public void OnVideoFromBitmapsNextFrameNeeded(bool FirstSample, ref int BitmapHandle, ref bool CanFreeBitmapHandle, ref string BMPorJPEGFile, ref bool EndOfData)
         {
             if ((this.m_OnVideoFromBitmapsNextFrameNeededDelegate != null))
             {
-                this.m_OnVideoFromBitmapsNextFrameNeededDelegate(FreeRenderVideoMemPtr, ref ms, ref VideoSizeChanged, ref VideoNewSize, ref DropCurrentFrame);
+                this.m_OnVideoFromBitmapsNextFrameNeededDelegate(FirstSample, ref BitmapHandle, ref CanFreeBitmapHandle, ref BMPorJPEGFile, ref EndOfData);
             }
         }
         public void OnResize()
@@ -96,25 +96,25 @@ namespace vidgrab_NET
                 this.m_OnResizeDelegate();
             }
         }
-        public void OnCanResize(ref int NewWidth, ref int NewHeight, ref bool Accept)
+        public void OnCanResize(ref int NewWidth, ref int NewHeight, ref bool Resize)
         {
             if ((this.m_OnCanResizeDelegate != null))
             {
-                this.m_OnCanResizeDelegate(ref NewWidth, ref NewHeight, ref Accept);
+                this.m_OnCanResizeDelegate(ref NewWidth, ref NewHeight, ref Resize);
             }
         }
-        public void OnConstrainedResize(ref int Edge, ref int NewLeft, ref int NewTop, ref int NewWidth)
+        public void OnConstrainedResize(ref int MinWidth, ref int MinHeight, ref int MaxWidth, ref int MaxHeight)
         {
             if ((this.m_OnConstrainedResizeDelegate != null))
             {
-                this.m_OnConstrainedResizeDelegate(ref Edge, ref NewLeft, ref NewTop, ref NewWidth);
+                this.m_OnConstrainedResizeDelegate(ref MinWidth, ref MinHeight, ref MaxWidth, ref MaxHeight);
             }
         }
-        public void OnAVIDurationUpdated(string FileName, uint Ms, ref double TimeStart, ref double TimeEnd)
+        public void OnAVIDurationUpdated(string FileName, uint Frames, ref double FrameRate, ref double Duration)
         {
             if ((this.m_OnAVIDurationUpdatedDelegate != null))
             {
-                this.m_OnAVIDurationUpdatedDelegate(FileName, Ms, ref TimeStart, ref TimeEnd);
+                this.m_OnAVIDurationUpdatedDelegate(FileName, Frames, ref FrameRate, ref Duration);
             }
         }
         public void OnAudioDeviceSelected()
@@ -124,11 +124,11 @@ namespace vidgrab_NET
                 this.m_OnAudioDeviceSelectedDelegate();
             }
         }
-        public void OnAudioPeak(double PeakMin_Left, double PeakMax_Left, double PeakMin_Right, double PeakMax_Right)
+        public void OnAudioPeak(double Left_Percent, double Left_DB, double Right_Percent, double Right_DB)
         {
             if ((this.m_OnAudioPeakDelegate != null))
             {
-                this.m_OnAudioPeakDelegate(PeakMin_Left, PeakMax_Left, PeakMin_Right, PeakMax_Right);
+                this.m_OnAudioPeakDelegate(Left_Percent, Left_DB, Right_Percent, Right_DB);
             }
         }
         public void OnBacktimedFramesCountReached()
@@ -138,11 +138,11 @@ namespace vidgrab_NET
                 this.m_OnBacktimedFramesCountReachedDelegate();
             }
         }
-        public void OnBitmapsLoadingProgress(int FramesLoaded, double Time, double TimeTotal, string FileName)
+        public void OnBitmapsLoadingProgress(int Percent, double Position, double Duration, string Comment)
         {
             if ((this.m_OnBitmapsLoadingProgressDelegate != null))
             {
-                this.m_OnBitmapsLoadingProgressDelegate(FramesLoaded, Time, TimeTotal, FileName);
+                this.m_OnBitmapsLoadingProgressDelegate(Percent, Position, Duration, Comment);
             }
         }
         public void OnClick()
@@ -159,11 +159,11 @@ namespace vidgrab_NET
                 this.m_OnDblClickDelegate();
             }
         }
-        public void OnClientConnection(bool Connected, string Ip)
+        public void OnClientConnection(bool Connected, string ClientInfo)
         {
             if ((this.m_OnClientConnectionDelegate != null))
             {
-                this.m_OnClientConnectionDelegate(Connected, Ip);
+                this.m_OnClientConnectionDelegate(Connected, ClientInfo);
             }
         }
         public void OnColorKeyChange(uint ColorKey)
@@ -173,25 +173,25 @@ namespace vidgrab_NET
                 this.m_OnColorKeyChangeDelegate(ColorKey);
             }
         }
-        public void OnCopyPreallocDataCompleted(string SourceFileName, string DestFileName, bool Success)
+        public void OnCopyPreallocDataCompleted(string SourceFile, string DestFile, bool Success)
         {
             if ((this.m_OnCopyPreallocDataCompletedDelegate != null))
             {
-                this.m_OnCopyPreallocDataCompletedDelegate(SourceFileName, DestFileName, Success);
+                this.m_OnCopyPreallocDataCompletedDelegate(SourceFile, DestFile, Success);
             }
         }
-        public void OnCopyPreallocDataProgress(int Progress, double Seconds, double SecondsTotal)
+        public void OnCopyPreallocDataProgress(int Percent, double Position, double Duration)
         {
             if ((this.m_OnCopyPreallocDataProgressDelegate != null))
             {
-                this.m_OnCopyPreallocDataProgressDelegate(Progress, Seconds, SecondsTotal);
+                this.m_OnCopyPreallocDataProgressDelegate(Percent, Position, Duration);
             }
         }
-        public void OnCopyPreallocDataStarted(string SourceFileName, string DestFileName)
+        public void OnCopyPreallocDataStarted(string SourceFile, string DestFile)
         {
             if ((this.m_OnCopyPreallocDataStartedDelegate != null))
             {
-                this.m_OnCopyPreallocDataStartedDelegate(SourceFileName, DestFileName);
+                this.m_OnCopyPreallocDataStartedDelegate(SourceFile, DestFile);
             }
         }
         public void OnCreatePreallocFileCompleted(string FileName, bool Success)
@@ -201,11 +201,11 @@ namespace vidgrab_NET
                 this.m_OnCreatePreallocFileCompletedDelegate(FileName, Success);
             }
         }
-        public void OnCreatePreallocFileProgress(int Progress, double Seconds, double SecondsTotal)
+        public void OnCreatePreallocFileProgress(int Percent, double Position, double Duration)
         {
             if ((this.m_OnCreatePreallocFileProgressDelegate != null))
             {
-                this.m_OnCreatePreallocFileProgressDelegate(Progress, Seconds, SecondsTotal);
+                this.m_OnCreatePreallocFileProgressDelegate(Percent, Position, Duration);
             }
         }
         public void OnCreatePreallocFileStarted(string FileName)
@@ -215,11 +215,11 @@ namespace vidgrab_NET
                 this.m_OnCreatePreallocFileStartedDelegate(FileName);
             }
         }
-        public void OnDeviceArrivalOrRemoval(bool Arrival, bool Video, string Link, int Type)
+        public void OnDeviceArrivalOrRemoval(bool IsDeviceArrival, bool IsVideoDevice, string DeviceName, int DeviceIndex)
         {
             if ((this.m_OnDeviceArrivalOrRemovalDelegate != null))
             {
-                this.m_OnDeviceArrivalOrRemovalDelegate(Arrival, Video, Link, Type);
+                this.m_OnDeviceArrivalOrRemovalDelegate(IsDeviceArrival, IsVideoDevice, DeviceName, DeviceIndex);
             }
         }
         public void OnDeviceLost()
@@ -229,11 +229,11 @@ namespace vidgrab_NET
                 this.m_OnDeviceLostDelegate();
             }
         }
-        public void OnDirectNetworkStreamingHostUrl(string FileName, string HostUrl, int Status)
+        public void OnDirectNetworkStreamingHostUrl(string HostUrl, string HostName, int HostPort)
         {
             if ((this.m_OnDirectNetworkStreamingHostUrlDelegate != null))
             {
-                this.m_OnDirectNetworkStreamingHostUrlDelegate(FileName, HostUrl, Status);
+                this.m_OnDirectNetworkStreamingHostUrlDelegate(HostUrl, HostName, HostPort);
             }
         }
         public void OnDiskFull()
@@ -243,53 +243,53 @@ namespace vidgrab_NET
                 this.m_OnDiskFullDelegate();
             }
         }
-        public void OnDVDiscontinuity(ref bool DiscontinuityDetected)
+        public void OnDVDiscontinuity(ref bool DeliverNewFrame)
         {
             if ((this.m_OnDVDiscontinuityDelegate != null))
             {
-                this.m_OnDVDiscontinuityDelegate(ref DiscontinuityDetected);
+                this.m_OnDVDiscontinuityDelegate(ref DeliverNewFrame);
             }
         }
-        public void OnDVCommandCompleted(int CommandType, string Response)
+        public void OnDVCommandCompleted(int NewStateValue, string NewStateLabel)
         {
             if ((this.m_OnDVCommandCompletedDelegate != null))
             {
-                this.m_OnDVCommandCompletedDelegate(CommandType, Response);
+                this.m_OnDVCommandCompletedDelegate(NewStateValue, NewStateLabel);
             }
         }
-        public void OnEnumerateWindows(int EnumType, string Caption, string ClassName)
+        public void OnEnumerateWindows(int WindowHandle, string WindowName, string WindowClass)
         {
             if ((this.m_OnEnumerateWindowsDelegate != null))
             {
-                this.m_OnEnumerateWindowsDelegate(EnumType, Caption, ClassName);
+                this.m_OnEnumerateWindowsDelegate(WindowHandle, WindowName, WindowClass);
             }
         }
-        public void OnFrameCaptureCompleted(int DestType, int DestFlags, int Format, uint FrameNumber, double TimestampMs, TxFrameCaptureDest DetectedDestType, string DetectedFileName, bool Success, int CaptureID)
+        public void OnFrameCaptureCompleted(int FrameBitmapHandle, int BitmapWidth, int BitmapHeight, uint FrameNumber, double FrameTime, TxFrameCaptureDest DestType, string FileName, bool Success, int FrameId)
         {
             if ((this.m_OnFrameCaptureCompletedDelegate != null))
             {
-                this.m_OnFrameCaptureCompletedDelegate(DestType, DestFlags, Format, FrameNumber, TimestampMs, DetectedDestType, DetectedFileName, Success, CaptureID);
+                this.m_OnFrameCaptureCompletedDelegate(FrameBitmapHandle, BitmapWidth, BitmapHeight, FrameNumber, FrameTime, DestType, FileName, Success, FrameId);
             }
         }
-        public void OnFrameOverlayUsingDC(int DC, uint FrameNumber, double Timestamp, int OverlayType)
+        public void OnFrameOverlayUsingDC(int Dc, uint FrameNumber, double FrameTime, int FrameId)
         {
             if ((this.m_OnFrameOverlayUsingDCDelegate != null))
             {
-                this.m_OnFrameOverlayUsingDCDelegate(DC, FrameNumber, Timestamp, OverlayType);
+                this.m_OnFrameOverlayUsingDCDelegate(Dc, FrameNumber, FrameTime, FrameId);
             }
         }
-        public void OnFrameOverlayUsingDIB(int hDIB, uint FrameNumber, double Timestamp, int OverlayType)
+        public void OnFrameOverlayUsingDIB(int FrameBitmapHandle, uint FrameNumber, double FrameTime, int FrameId)
         {
             if ((this.m_OnFrameOverlayUsingDIBDelegate != null))
             {
-                this.m_OnFrameOverlayUsingDIBDelegate(hDIB, FrameNumber, Timestamp, OverlayType);
+                this.m_OnFrameOverlayUsingDIBDelegate(FrameBitmapHandle, FrameNumber, FrameTime, FrameId);
             }
         }
-        public void OnFrameProgress(uint FrameNumber, double Timestamp, int SeekingActive)
+        public void OnFrameProgress(uint FrameNumber, double FrameTime, int FrameId)
         {
             if ((this.m_OnFrameProgressDelegate != null))
             {
-                this.m_OnFrameProgressDelegate(FrameNumber, Timestamp, SeekingActive);
+                this.m_OnFrameProgressDelegate(FrameNumber, FrameTime, FrameId);
             }
         }
         public void OnGraphBuilt()
@@ -313,53 +313,53 @@ namespace vidgrab_NET
                 this.m_OnLastCommandCompletedDelegate();
             }
         }
-        public void OnKeyPress(int hWnd, ref short Key, int Shift)
+        public void OnKeyPress(int VideoWindow, ref short Key, int PhysicalKey)
         {
             if ((this.m_OnKeyPressDelegate != null))
             {
-                this.m_OnKeyPressDelegate(hWnd, ref Key, Shift);
+                this.m_OnKeyPressDelegate(VideoWindow, ref Key, PhysicalKey);
             }
         }
-        public void OnLog(TxLogType LogType, string FunctionName, string ErrorInfo)
+        public void OnLog(TxLogType LogType, string Severity, string InfoMsg)
         {
             if ((this.m_OnLogDelegate != null))
             {
-                this.m_OnLogDelegate(LogType, FunctionName, ErrorInfo);
+                this.m_OnLogDelegate(LogType, Severity, InfoMsg);
             }
         }
-        public void OnMotionDetected(double MaxPixelDiff, int PixelCountDetected, int PixelCountDetectedX, int PixelCountDetectedY, uint FrameNumber, double Timestamp, int OverlayType, ref bool SwitchOffSignalling)
+        public void OnMotionDetected(double GlobalMotionRatio, int MaxMotionCellX, int MaxMotionCellY, int FrameBitmapHandle, uint FrameNumber, double FrameTime, int FrameId, ref bool CaptureFrame)
         {
             if ((this.m_OnMotionDetectedDelegate != null))
             {
-                this.m_OnMotionDetectedDelegate(MaxPixelDiff, PixelCountDetected, PixelCountDetectedX, PixelCountDetectedY, FrameNumber, Timestamp, OverlayType, ref SwitchOffSignalling);
+                this.m_OnMotionDetectedDelegate(GlobalMotionRatio, MaxMotionCellX, MaxMotionCellY, FrameBitmapHandle, FrameNumber, FrameTime, FrameId, ref CaptureFrame);
             }
         }
-        public void OnMotionNotDetected(int FrameCount, uint FrameNumber, double Timestamp, int OverlayType, ref bool SwitchOffSignalling)
+        public void OnMotionNotDetected(int FrameBitmapHandle, uint FrameNumber, double FrameTime, int FrameId, ref bool CaptureFrame)
         {
             if ((this.m_OnMotionNotDetectedDelegate != null))
             {
-                this.m_OnMotionNotDetectedDelegate(FrameCount, FrameNumber, Timestamp, OverlayType, ref SwitchOffSignalling);
+                this.m_OnMotionNotDetectedDelegate(FrameBitmapHandle, FrameNumber, FrameTime, FrameId, ref CaptureFrame);
             }
         }
-        public void OnMouseDown(int MouseButton, TxMouseButton ButtonType, int XPos, int YPos)
+        public void OnMouseDown(int VideoWindow, TxMouseButton Button, int x, int y)
         {
             if ((this.m_OnMouseDownDelegate != null))
             {
-                this.m_OnMouseDownDelegate(MouseButton, ButtonType, XPos, YPos);
+                this.m_OnMouseDownDelegate(VideoWindow, Button, x, y);
             }
         }
-        public void OnMouseMove(int X, int Y, int Flags)
+        public void OnMouseMove(int VideoWindow, int x, int y)
         {
             if ((this.m_OnMouseMoveDelegate != null))
             {
-                this.m_OnMouseMoveDelegate(X, Y, Flags);
+                this.m_OnMouseMoveDelegate(VideoWindow, x, y);
             }
         }
-        public void OnMouseUp(int MouseButton, TxMouseButton ButtonType, int XPos, int YPos)
+        public void OnMouseUp(int VideoWindow, TxMouseButton Button, int x, int y)
         {
             if ((this.m_OnMouseUpDelegate != null))
             {
-                this.m_OnMouseUpDelegate(MouseButton, ButtonType, XPos, YPos);
+                this.m_OnMouseUpDelegate(VideoWindow, Button, x, y);
             }
         }
         public void OnNoVideoDevices()
@@ -369,11 +369,11 @@ namespace vidgrab_NET
                 this.m_OnNoVideoDevicesDelegate();
             }
         }
-        public void OnPlayerBufferingData(bool BufferingActive)
+        public void OnPlayerBufferingData(bool StartingToBuffer)
         {
             if ((this.m_OnPlayerBufferingDataDelegate != null))
             {
-                this.m_OnPlayerBufferingDataDelegate(BufferingActive);
+                this.m_OnPlayerBufferingDataDelegate(StartingToBuffer);
             }
         }
         public void OnPlayerEndOfPlaylist()
@@ -397,11 +397,11 @@ namespace vidgrab_NET
                 this.m_OnPlayerOpenedDelegate();
             }
         }
-        public void OnPlayerUpdateTrackbarPosition(uint FrameNumber, double Timestamp, int OverlayType)
+        public void OnPlayerUpdateTrackbarPosition(uint FrameNumber, double FrameTime, int FrameId)
         {
             if ((this.m_OnPlayerUpdateTrackbarPositionDelegate != null))
             {
-                this.m_OnPlayerUpdateTrackbarPositionDelegate(FrameNumber, Timestamp, OverlayType);
+                this.m_OnPlayerUpdateTrackbarPositionDelegate(FrameNumber, FrameTime, FrameId);
             }
         }
         public void OnPreviewStarted()
@@ -411,32 +411,32 @@ namespace vidgrab_NET
                 this.m_OnPreviewStartedDelegate();
             }
         }
-        public void OnPlayerStateChanged(TxPlayerState oldState, TxPlayerState newState)
+        public void OnPlayerStateChanged(TxPlayerState OldPlayerState, TxPlayerState NewPlayerState)
         {
             if ((this.m_OnPlayerStateChangedDelegate != null))
             {
-                this.m_OnPlayerStateChangedDelegate(oldState, newState);
+                this.m_OnPlayerStateChangedDelegate(OldPlayerState, NewPlayerState);
             }
         }
-        public void OnAuthenticationNeeded(TxAuthenticationType Type, string Realm, string Path, ref string User, ref string Pwd)
+        public void OnAuthenticationNeeded(TxAuthenticationType AuthenticationType, string Realm, string Server, ref string UserName, ref string Password)
         {
             if ((this.m_OnAuthenticationNeededDelegate != null))
             {
-                this.m_OnAuthenticationNeededDelegate(Type, Realm, Path, ref User, ref Pwd);
+                this.m_OnAuthenticationNeededDelegate(AuthenticationType, Realm, Server, ref UserName, ref Password);
             }
         }
-        public void OnRawAudioSample(int hAudioMem, int Width, int Height, TxFormatType Format, int Channels, int BitCount, double timestamp, double SampleLength)
+        public void OnRawAudioSample(int pSampleBuffer, int SampleBufferSize, int SampleDataLength, TxFormatType FormatType, int pFormat, int pWaveFormatEx, double SampleStartTime, double SampleStopTime)
         {
             if ((this.m_OnRawAudioSampleDelegate != null))
             {
-                this.m_OnRawAudioSampleDelegate(hAudioMem, Width, Height, Format, Channels, BitCount, timestamp, SampleLength);
+                this.m_OnRawAudioSampleDelegate(pSampleBuffer, SampleBufferSize, SampleDataLength, FormatType, pFormat, pWaveFormatEx, SampleStartTime, SampleStopTime);
             }
         }
-        public void OnRawVideoSample(int hVideoMem, int Width, int Height, TxFormatType Format, int Orientation, int BitCount, double timestamp, double FrameDuration)
+        public void OnRawVideoSample(int pSampleBuffer, int SampleBufferSize, int SampleDataLength, TxFormatType FormatType, int pFormat, int pBitmapInfoHeader, double SampleStartTime, double SampleStopTime)
         {
             if ((this.m_OnRawVideoSampleDelegate != null))
             {
-                this.m_OnRawVideoSampleDelegate(hVideoMem, Width, Height, Format, Orientation, BitCount, timestamp, FrameDuration);
+                this.m_OnRawVideoSampleDelegate(pSampleBuffer, SampleBufferSize, SampleDataLength, FormatType, pFormat, pBitmapInfoHeader, SampleStartTime, SampleStopTime);
             }
         }
         public void OnRecordingCompleted(string FileName, bool Success)
@@ -467,25 +467,25 @@ namespace vidgrab_NET
                 this.m_OnRecordingStartedDelegate(FileName);
             }
         }
-        public void OnReencodingCompleted(string FileName, string TempFileName, bool Success)
+        public void OnReencodingCompleted(string SourceFile, string DestFile, bool Success)
         {
             if ((this.m_OnReencodingCompletedDelegate != null))
             {
-                this.m_OnReencodingCompletedDelegate(FileName, TempFileName, Success);
+                this.m_OnReencodingCompletedDelegate(SourceFile, DestFile, Success);
             }
         }
-        public void OnReencodingProgress(int Progress, double Seconds, double SecondsTotal)
+        public void OnReencodingProgress(int Percent, double Position, double Duration)
         {
             if ((this.m_OnReencodingProgressDelegate != null))
             {
-                this.m_OnReencodingProgressDelegate(Progress, Seconds, SecondsTotal);
+                this.m_OnReencodingProgressDelegate(Percent, Position, Duration);
             }
         }
-        public void OnReencodingStarted(string FileName, string TempFileName)
+        public void OnReencodingStarted(string SourceFile, string DestFile)
         {
             if ((this.m_OnReencodingStartedDelegate != null))
             {
-                this.m_OnReencodingStartedDelegate(FileName, TempFileName);
+                this.m_OnReencodingStartedDelegate(SourceFile, DestFile);
             }
         }
         public void OnReinitializing()
@@ -495,11 +495,11 @@ namespace vidgrab_NET
                 this.m_OnReinitializingDelegate();
             }
         }
-        public void OnResizeVideo(int NewWidth, int NewHeight)
+        public void OnResizeVideo(int SourceWidth, int SourceHeight)
         {
             if ((this.m_OnResizeVideoDelegate != null))
             {
-                this.m_OnResizeVideoDelegate(NewWidth, NewHeight);
+                this.m_OnResizeVideoDelegate(SourceWidth, SourceHeight);
             }
         }
         public void OnTVChannelScanCompleted()
@@ -516,18 +516,18 @@ namespace vidgrab_NET
                 this.m_OnTVChannelScanStartedDelegate(MinChannel, MaxChannel);
             }
         }
-        public void OnTVChannelSelected(int Channel, bool Fine, int MinChannel, int MaxChannel, int MinFineChannel, int MaxFineChannel)
+        public void OnTVChannelSelected(int Channel, bool Locked, int DefaultVideoFrequency, int OverriddenVideoFrequency, int TunerVideoFrequency, int TunerAudioFrequency)
         {
             if ((this.m_OnTVChannelSelectedDelegate != null))
             {
-                this.m_OnTVChannelSelectedDelegate(Channel, Fine, MinChannel, MaxChannel, MinFineChannel, MaxFineChannel);
+                this.m_OnTVChannelSelectedDelegate(Channel, Locked, DefaultVideoFrequency, OverriddenVideoFrequency, TunerVideoFrequency, TunerAudioFrequency);
             }
         }
-        public void OnVideoCompressionSettings(bool Keyframes, bool QualityDefined, bool PacketsizeDefined, bool CanChangePin, bool CanTrellis, int MinQuality, int MaxQuality, double DefaultQuality, int MinPacketsize, int MaxPacketsize)
+        public void OnVideoCompressionSettings(bool CanKeyFrameRate, bool CanPFramesPerKeyFrame, bool CanQuality, bool CanWindowSize, bool CanSpecifyDataRate, int DefaultFrameRate, int DefaultPFramesPerKey, double DefaultQuality, int DefaultWindowSize, int DefaultDataRate)
         {
             if ((this.m_OnVideoCompressionSettingsDelegate != null))
             {
-                this.m_OnVideoCompressionSettingsDelegate(Keyframes, QualityDefined, PacketsizeDefined, CanChangePin, CanTrellis, MinQuality, MaxQuality, DefaultQuality, MinPacketsize, MaxPacketsize);
+                this.m_OnVideoCompressionSettingsDelegate(CanKeyFrameRate, CanPFramesPerKeyFrame, CanQuality, CanWindowSize, CanSpecifyDataRate, DefaultFrameRate, DefaultPFramesPerKey, DefaultQuality, DefaultWindowSize, DefaultDataRate);
             }
         }
         #endregion
