@@ -1127,8 +1127,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawTextBiDiModeFlagsReadingOnly", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int DrawTextBiDiModeFlagsReadingOnlyResult = this.ocx.DrawTextBiDiModeFlagsReadingOnly();
-            return DrawTextBiDiModeFlagsReadingOnlyResult;
+            return this.ocx.DrawTextBiDiModeFlagsReadingOnly();
         }
         
         /// <summary>
@@ -1148,8 +1147,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsRightToLeft", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool IsRightToLeftResult = this.ocx.IsRightToLeft();
-            return IsRightToLeftResult;
+            return this.ocx.IsRightToLeft();
         }
         
         /// <summary>
@@ -1159,8 +1157,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UseRightToLeftReading", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool UseRightToLeftReadingResult = this.ocx.UseRightToLeftReading();
-            return UseRightToLeftReadingResult;
+            return this.ocx.UseRightToLeftReading();
         }
         
         /// <summary>
@@ -1171,8 +1168,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UseRightToLeftScrollBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool UseRightToLeftScrollBarResult = this.ocx.UseRightToLeftScrollBar();
-            return UseRightToLeftScrollBarResult;
+            return this.ocx.UseRightToLeftScrollBar();
         }
         
         /// <summary>
@@ -1203,8 +1199,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartReencoding", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool StartReencodingResult = this.ocx.StartReencoding();
-            return StartReencodingResult;
+            return this.ocx.StartReencoding();
         }
         
         /// <summary>
@@ -1215,8 +1210,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Stop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool StopResult = this.ocx.Stop();
-            return StopResult;
+            return this.ocx.Stop();
         }
         
         /// <summary>
@@ -1256,8 +1250,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StopReencoding", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool StopReencodingResult = this.ocx.StopReencoding();
-            return StopReencodingResult;
+            return this.ocx.StopReencoding();
         }
         
         /// <summary>
@@ -1269,8 +1262,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ThirdPartyFilter_AddToList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ThirdPartyFilter_AddToListResult = this.ocx.ThirdPartyFilter_AddToList(location, gUIDString, name, enable, canSaveFilterState);
-            return ThirdPartyFilter_AddToListResult;
+            return this.ocx.ThirdPartyFilter_AddToList(location, gUIDString, name, enable, canSaveFilterState);
         }
         
         /// <summary>
@@ -1280,8 +1272,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ThirdPartyFilter_ClearList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ThirdPartyFilter_ClearListResult = this.ocx.ThirdPartyFilter_ClearList(location);
-            return ThirdPartyFilter_ClearListResult;
+            return this.ocx.ThirdPartyFilter_ClearList(location);
         }
         
         /// <summary>
@@ -1294,8 +1285,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ThirdPartyFilter_Enable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ThirdPartyFilter_EnableResult = this.ocx.ThirdPartyFilter_Enable(location, index, enable);
-            return ThirdPartyFilter_EnableResult;
+            return this.ocx.ThirdPartyFilter_Enable(location, index, enable);
         }
         
         /// <summary>
@@ -1305,8 +1295,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ThirdPartyFilter_RemoveFromList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ThirdPartyFilter_RemoveFromListResult = this.ocx.ThirdPartyFilter_RemoveFromList(location, index);
-            return ThirdPartyFilter_RemoveFromListResult;
+            return this.ocx.ThirdPartyFilter_RemoveFromList(location, index);
         }
         
         /// <summary>
@@ -1316,8 +1305,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ThirdPartyFilter_ShowDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ThirdPartyFilter_ShowDialogResult = this.ocx.ThirdPartyFilter_ShowDialog(location, index);
-            return ThirdPartyFilter_ShowDialogResult;
+            return this.ocx.ThirdPartyFilter_ShowDialog(location, index);
         }
         
         /// <summary>
@@ -1327,8 +1315,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TVGetMinMaxChannels", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool TVGetMinMaxChannelsResult = this.ocx.TVGetMinMaxChannels(ref minChannel, ref maxChannel);
-            return TVGetMinMaxChannelsResult;
+            return this.ocx.TVGetMinMaxChannels(ref minChannel, ref maxChannel);
         }
         
         /// <summary>
@@ -1339,8 +1326,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TVClearFrequencyOverrides", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool TVClearFrequencyOverridesResult = this.ocx.TVClearFrequencyOverrides();
-            return TVClearFrequencyOverridesResult;
+            return this.ocx.TVClearFrequencyOverrides();
         }
         
         /// <summary>
@@ -1351,8 +1337,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TVSetChannelFrequencyOverride", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int TVSetChannelFrequencyOverrideResult = this.ocx.TVSetChannelFrequencyOverride(tVChannel, frequencyInHz);
-            return TVSetChannelFrequencyOverrideResult;
+            return this.ocx.TVSetChannelFrequencyOverride(tVChannel, frequencyInHz);
         }
         
         /// <summary>
@@ -1363,8 +1348,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TVStartAutoScan", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool TVStartAutoScanResult = this.ocx.TVStartAutoScan();
-            return TVStartAutoScanResult;
+            return this.ocx.TVStartAutoScan();
         }
         
         /// <summary>
@@ -1375,8 +1359,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TVStartAutoScanChannels", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool TVStartAutoScanChannelsResult = this.ocx.TVStartAutoScanChannels(minChannel, maxChannel, interval_ms);
-            return TVStartAutoScanChannelsResult;
+            return this.ocx.TVStartAutoScanChannels(minChannel, maxChannel, interval_ms);
         }
         
         /// <summary>
@@ -1386,8 +1369,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TVStopAutoScan", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool TVStopAutoScanResult = this.ocx.TVStopAutoScan();
-            return TVStopAutoScanResult;
+            return this.ocx.TVStopAutoScan();
         }
         
         /// <summary>
@@ -1409,8 +1391,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VDECGetHorizontalLocked", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool VDECGetHorizontalLockedResult = this.ocx.VDECGetHorizontalLocked(out plLocked);
-            return VDECGetHorizontalLockedResult;
+            return this.ocx.VDECGetHorizontalLocked(out plLocked);
         }
         
         /// <summary>
@@ -1421,8 +1402,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VDECGetNumberOfLines", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool VDECGetNumberOfLinesResult = this.ocx.VDECGetNumberOfLines(out plNumberOfLines);
-            return VDECGetNumberOfLinesResult;
+            return this.ocx.VDECGetNumberOfLines(out plNumberOfLines);
         }
         
         /// <summary>
@@ -1432,8 +1412,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VDECGetOutputEnable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool VDECGetOutputEnableResult = this.ocx.VDECGetOutputEnable(out plOutputEnable);
-            return VDECGetOutputEnableResult;
+            return this.ocx.VDECGetOutputEnable(out plOutputEnable);
         }
         
         /// <summary>
@@ -1443,8 +1422,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VDECGetVCRHorizontalLocking", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool VDECGetVCRHorizontalLockingResult = this.ocx.VDECGetVCRHorizontalLocking(out plVCRHorizontalLocking);
-            return VDECGetVCRHorizontalLockingResult;
+            return this.ocx.VDECGetVCRHorizontalLocking(out plVCRHorizontalLocking);
         }
         
         /// <summary>
@@ -1454,8 +1432,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VDECPutTVFormat", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool VDECPutTVFormatResult = this.ocx.VDECPutTVFormat(lAnalogVideoStandard);
-            return VDECPutTVFormatResult;
+            return this.ocx.VDECPutTVFormat(lAnalogVideoStandard);
         }
         
         /// <summary>
@@ -1465,8 +1442,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VDECPutOutputEnable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool VDECPutOutputEnableResult = this.ocx.VDECPutOutputEnable(lOutputEnable);
-            return VDECPutOutputEnableResult;
+            return this.ocx.VDECPutOutputEnable(lOutputEnable);
         }
         
         /// <summary>
@@ -1476,8 +1452,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VDECPutVCRHorizontalLocking", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool VDECPutVCRHorizontalLockingResult = this.ocx.VDECPutVCRHorizontalLocking(lVCRHorizontalLocking);
-            return VDECPutVCRHorizontalLockingResult;
+            return this.ocx.VDECPutVCRHorizontalLocking(lVCRHorizontalLocking);
         }
         
         /// <summary>
@@ -1487,8 +1462,7 @@ namespace Axvidgrab_NET
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoFromImages_CreateSetOfBitmaps", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool VideoFromImages_CreateSetOfBitmapsResult = this.ocx.VideoFromImages_CreateSetOfBitmaps();
-            return VideoFromImages_CreateSetOfBitmapsResult;
+            return this.ocx.VideoFromImages_CreateSetOfBitmaps();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRecordingBacktimedFramesCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetRecordingBacktimedFramesCount();
-            return _retVal;
+            return this.ocx.GetRecordingBacktimedFramesCount();
         }
         /// <summary>
         /// GetRecordingCanPause method from COM interface VideoGrabberNET.
@@ -22,8 +21,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRecordingCanPause", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.GetRecordingCanPause();
-            return _retVal;
+            return this.ocx.GetRecordingCanPause();
         }
         /// <summary>
         /// GetRecordingDuration method from COM interface VideoGrabberNET.
@@ -32,8 +30,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRecordingDuration", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double _retVal = ((double)(this.ocx.GetRecordingDuration()));
-            return _retVal;
+            return this.ocx.GetRecordingDuration();
         }
         /// <summary>
         /// GetRecordingFourCC method from COM interface VideoGrabberNET.
@@ -42,8 +39,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRecordingFourCC", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetRecordingFourCC();
-            return _retVal;
+            return this.ocx.GetRecordingFourCC();
         }
         /// <summary>
         /// GetRecordingHeight method from COM interface VideoGrabberNET.
@@ -52,8 +48,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRecordingHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetRecordingHeight();
-            return _retVal;
+            return this.ocx.GetRecordingHeight();
         }
         /// <summary>
         /// GetRecordingWidth method from COM interface VideoGrabberNET.
@@ -62,8 +57,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRecordingWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetRecordingWidth();
-            return _retVal;
+            return this.ocx.GetRecordingWidth();
         }
         /// <summary>
         /// GetReencodingStartFrame method from COM interface VideoGrabberNET.
@@ -72,8 +66,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReencodingStartFrame", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double _retVal = ((double)(this.ocx.GetReencodingStartFrame()));
-            return _retVal;
+            return this.ocx.GetReencodingStartFrame();
         }
         /// <summary>
         /// GetReencodingStartTime method from COM interface VideoGrabberNET.
@@ -82,8 +75,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReencodingStartTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double _retVal = ((double)(this.ocx.GetReencodingStartTime()));
-            return _retVal;
+            return this.ocx.GetReencodingStartTime();
         }
         /// <summary>
         /// GetReencodingStopFrame method from COM interface VideoGrabberNET.
@@ -92,8 +84,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReencodingStopFrame", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double _retVal = ((double)(this.ocx.GetReencodingStopFrame()));
-            return _retVal;
+            return this.ocx.GetReencodingStopFrame();
         }
         /// <summary>
         /// GetReencodingStopTime method from COM interface VideoGrabberNET.
@@ -102,8 +93,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReencodingStopTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double _retVal = ((double)(this.ocx.GetReencodingStopTime()));
-            return _retVal;
+            return this.ocx.GetReencodingStopTime();
         }
         /// <summary>
         /// GetSendToDV_DeviceIndex method from COM interface VideoGrabberNET.
@@ -112,8 +102,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSendToDV_DeviceIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetSendToDV_DeviceIndex();
-            return _retVal;
+            return this.ocx.GetSendToDV_DeviceIndex();
         }
         /// <summary>
         /// GetSpeakerBalance method from COM interface VideoGrabberNET.
@@ -122,8 +111,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSpeakerBalance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetSpeakerBalance();
-            return _retVal;
+            return this.ocx.GetSpeakerBalance();
         }
         /// <summary>
         /// GetSpeakerVolume method from COM interface VideoGrabberNET.
@@ -132,8 +120,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSpeakerVolume", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetSpeakerVolume();
-            return _retVal;
+            return this.ocx.GetSpeakerVolume();
         }
         /// <summary>
         /// GetStreamingURL method from COM interface VideoGrabberNET.
@@ -142,8 +129,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetStreamingURL", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetStreamingURL();
-            return _retVal;
+            return this.ocx.GetStreamingURL();
         }
         /// <summary>
         /// GetSystemTempPath method from COM interface VideoGrabberNET.
@@ -152,8 +138,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSystemTempPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetSystemTempPath();
-            return _retVal;
+            return this.ocx.GetSystemTempPath();
         }
         /// <summary>
         /// GetTextOverlaySelector method from COM interface VideoGrabberNET.
@@ -162,8 +147,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTextOverlaySelector", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetTextOverlaySelector();
-            return _retVal;
+            return this.ocx.GetTextOverlaySelector();
         }
         /// <summary>
         /// GetTVChannel method from COM interface VideoGrabberNET.
@@ -172,8 +156,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTVChannel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetTVChannel();
-            return _retVal;
+            return this.ocx.GetTVChannel();
         }
         /// <summary>
         /// GetTVCountryCode method from COM interface VideoGrabberNET.
@@ -182,8 +165,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTVCountryCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetTVCountryCode();
-            return _retVal;
+            return this.ocx.GetTVCountryCode();
         }
         /// <summary>
         /// GetTVTunerInputType method from COM interface VideoGrabberNET.
@@ -192,8 +174,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTVTunerInputType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            vidgrab_NET.TxTunerInputType _retVal = this.ocx.GetTVTunerInputType();
-            return _retVal;
+            return this.ocx.GetTVTunerInputType();
         }
         /// <summary>
         /// GetTunerMode method from COM interface VideoGrabberNET.
@@ -202,8 +183,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTunerMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            vidgrab_NET.TxTunerMode _retVal = this.ocx.GetTunerMode();
-            return _retVal;
+            return this.ocx.GetTunerMode();
         }
         /// <summary>
         /// GetUniqueID method from COM interface VideoGrabberNET.
@@ -212,8 +192,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUniqueID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetUniqueID();
-            return _retVal;
+            return this.ocx.GetUniqueID();
         }
         /// <summary>
         /// GetVCRHorizontalLocking method from COM interface VideoGrabberNET.
@@ -222,8 +201,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVCRHorizontalLocking", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.GetVCRHorizontalLocking();
-            return _retVal;
+            return this.ocx.GetVCRHorizontalLocking();
         }
         /// <summary>
         /// GetBusyCursor method from COM interface VideoGrabberNET.
@@ -232,8 +210,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBusyCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            vidgrab_NET.TxCursors _retVal = this.ocx.GetBusyCursor();
-            return _retVal;
+            return this.ocx.GetBusyCursor();
         }
         /// <summary>
         /// SetBusyCursor method from COM interface VideoGrabberNET.
@@ -251,8 +228,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            vidgrab_NET.TxCursors _retVal = this.ocx.GetVideoCursor();
-            return _retVal;
+            return this.ocx.GetVideoCursor();
         }
         /// <summary>
         /// SetVideoCursor method from COM interface VideoGrabberNET.
@@ -270,8 +246,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNormalCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            vidgrab_NET.TxCursors _retVal = this.ocx.GetNormalCursor();
-            return _retVal;
+            return this.ocx.GetNormalCursor();
         }
         /// <summary>
         /// SetNormalCursor method from COM interface VideoGrabberNET.
@@ -289,8 +264,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnalogVideoStandard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetAnalogVideoStandard();
-            return _retVal;
+            return this.ocx.GetAnalogVideoStandard();
         }
         /// <summary>
         /// GetAnalogVideoStandards method from COM interface VideoGrabberNET.
@@ -299,8 +273,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnalogVideoStandards", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetAnalogVideoStandards();
-            return _retVal;
+            return this.ocx.GetAnalogVideoStandards();
         }
         /// <summary>
         /// GetAnalogVideoStandardsCount method from COM interface VideoGrabberNET.
@@ -309,8 +282,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnalogVideoStandardsCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetAnalogVideoStandardsCount();
-            return _retVal;
+            return this.ocx.GetAnalogVideoStandardsCount();
         }
         /// <summary>
         /// GetBufferCount method from COM interface VideoGrabberNET.
@@ -319,8 +291,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBufferCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetBufferCount();
-            return _retVal;
+            return this.ocx.GetBufferCount();
         }
         /// <summary>
         /// GetASFProfiles method from COM interface VideoGrabberNET.
@@ -329,8 +300,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetASFProfiles", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetASFProfiles();
-            return _retVal;
+            return this.ocx.GetASFProfiles();
         }
         /// <summary>
         /// GetASFProfilesCount method from COM interface VideoGrabberNET.
@@ -339,8 +309,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetASFProfilesCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetASFProfilesCount();
-            return _retVal;
+            return this.ocx.GetASFProfilesCount();
         }
         /// <summary>
         /// GetAudioBalance method from COM interface VideoGrabberNET.
@@ -349,8 +318,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioBalance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetAudioBalance();
-            return _retVal;
+            return this.ocx.GetAudioBalance();
         }
         /// <summary>
         /// GetAudioCompressor method from COM interface VideoGrabberNET.
@@ -359,8 +327,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioCompressor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetAudioCompressor();
-            return _retVal;
+            return this.ocx.GetAudioCompressor();
         }
         /// <summary>
         /// GetAudioCompressorName method from COM interface VideoGrabberNET.
@@ -369,8 +336,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioCompressorName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetAudioCompressorName();
-            return _retVal;
+            return this.ocx.GetAudioCompressorName();
         }
         /// <summary>
         /// GetAudioInputBalance method from COM interface VideoGrabberNET.
@@ -379,8 +345,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioInputBalance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetAudioInputBalance();
-            return _retVal;
+            return this.ocx.GetAudioInputBalance();
         }
         /// <summary>
         /// GetAudioInputLevel method from COM interface VideoGrabberNET.
@@ -389,8 +354,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioInputLevel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetAudioInputLevel();
-            return _retVal;
+            return this.ocx.GetAudioInputLevel();
         }
         /// <summary>
         /// GetAudioInputMono method from COM interface VideoGrabberNET.
@@ -399,8 +363,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioInputMono", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.GetAudioInputMono();
-            return _retVal;
+            return this.ocx.GetAudioInputMono();
         }
         /// <summary>
         /// GetAudioInput method from COM interface VideoGrabberNET.
@@ -409,8 +372,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioInput", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetAudioInput();
-            return _retVal;
+            return this.ocx.GetAudioInput();
         }
         /// <summary>
         /// GetAudioInputs method from COM interface VideoGrabberNET.
@@ -419,8 +381,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioInputs", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetAudioInputs();
-            return _retVal;
+            return this.ocx.GetAudioInputs();
         }
         /// <summary>
         /// GetAudioInputsCount method from COM interface VideoGrabberNET.
@@ -429,8 +390,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioInputsCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetAudioInputsCount();
-            return _retVal;
+            return this.ocx.GetAudioInputsCount();
         }
         /// <summary>
         /// GetAudioDeviceName method from COM interface VideoGrabberNET.
@@ -439,8 +399,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioDeviceName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetAudioDeviceName();
-            return _retVal;
+            return this.ocx.GetAudioDeviceName();
         }
         /// <summary>
         /// GetAudioFormats method from COM interface VideoGrabberNET.
@@ -449,8 +408,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioFormats", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetAudioFormats();
-            return _retVal;
+            return this.ocx.GetAudioFormats();
         }
         /// <summary>
         /// GetAudioRendererName method from COM interface VideoGrabberNET.
@@ -459,8 +417,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioRendererName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetAudioRendererName();
-            return _retVal;
+            return this.ocx.GetAudioRendererName();
         }
         /// <summary>
         /// GetAudioVolume method from COM interface VideoGrabberNET.
@@ -469,8 +426,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioVolume", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetAudioVolume();
-            return _retVal;
+            return this.ocx.GetAudioVolume();
         }
         /// <summary>
         /// GetBusy method from COM interface VideoGrabberNET.
@@ -479,8 +435,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBusy", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.GetBusy();
-            return _retVal;
+            return this.ocx.GetBusy();
         }
         /// <summary>
         /// GetCropping_YMax method from COM interface VideoGrabberNET.
@@ -489,8 +444,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCropping_YMax", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetCropping_YMax();
-            return _retVal;
+            return this.ocx.GetCropping_YMax();
         }
         /// <summary>
         /// GetCropping_XMax method from COM interface VideoGrabberNET.
@@ -499,8 +453,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCropping_XMax", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetCropping_XMax();
-            return _retVal;
+            return this.ocx.GetCropping_XMax();
         }
         /// <summary>
         /// GetCurrentFrameRate method from COM interface VideoGrabberNET.
@@ -509,8 +462,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentFrameRate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double _retVal = ((double)(this.ocx.GetCurrentFrameRate()));
-            return _retVal;
+            return this.ocx.GetCurrentFrameRate();
         }
         /// <summary>
         /// GetCurrentState method from COM interface VideoGrabberNET.
@@ -519,8 +471,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            vidgrab_NET.TxCurrentState _retVal = this.ocx.GetCurrentState();
-            return _retVal;
+            return this.ocx.GetCurrentState();
         }
         /// <summary>
         /// GetDeliveredFrames method from COM interface VideoGrabberNET.
@@ -529,8 +480,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeliveredFrames", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double _retVal = ((double)(this.ocx.GetDeliveredFrames()));
-            return _retVal;
+            return this.ocx.GetDeliveredFrames();
         }
         /// <summary>
         /// GetDisplay_VideoHeight method from COM interface VideoGrabberNET.
@@ -539,8 +489,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplay_VideoHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetDisplay_VideoHeight();
-            return _retVal;
+            return this.ocx.GetDisplay_VideoHeight();
         }
         /// <summary>
         /// GetDisplay_VideoWidth method from COM interface VideoGrabberNET.
@@ -549,8 +498,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplay_VideoWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetDisplay_VideoWidth();
-            return _retVal;
+            return this.ocx.GetDisplay_VideoWidth();
         }
         /// <summary>
         /// GetDroppedFrameCount method from COM interface VideoGrabberNET.
@@ -559,8 +507,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDroppedFrameCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetDroppedFrameCount();
-            return _retVal;
+            return this.ocx.GetDroppedFrameCount();
         }
         /// <summary>
         /// GetDisplay_VideoWindowHandle method from COM interface VideoGrabberNET.
@@ -569,8 +516,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplay_VideoWindowHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetDisplay_VideoWindowHandle();
-            return _retVal;
+            return this.ocx.GetDisplay_VideoWindowHandle();
         }
         /// <summary>
         /// GetDualDisplay_VideoWindowHandle method from COM interface VideoGrabberNET.
@@ -579,8 +525,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDualDisplay_VideoWindowHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetDualDisplay_VideoWindowHandle();
-            return _retVal;
+            return this.ocx.GetDualDisplay_VideoWindowHandle();
         }
         /// <summary>
         /// GetAudioCompressors method from COM interface VideoGrabberNET.
@@ -589,8 +534,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioCompressors", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetAudioCompressors();
-            return _retVal;
+            return this.ocx.GetAudioCompressors();
         }
         /// <summary>
         /// GetAudioCompressorsCount method from COM interface VideoGrabberNET.
@@ -599,8 +543,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioCompressorsCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetAudioCompressorsCount();
-            return _retVal;
+            return this.ocx.GetAudioCompressorsCount();
         }
         /// <summary>
         /// GetAudioDevices method from COM interface VideoGrabberNET.
@@ -609,8 +552,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioDevices", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetAudioDevices();
-            return _retVal;
+            return this.ocx.GetAudioDevices();
         }
         /// <summary>
         /// GetAudioDevicesCount method from COM interface VideoGrabberNET.
@@ -619,8 +561,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioDevicesCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetAudioDevicesCount();
-            return _retVal;
+            return this.ocx.GetAudioDevicesCount();
         }
         /// <summary>
         /// GetAudioRenderers method from COM interface VideoGrabberNET.
@@ -629,8 +570,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioRenderers", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetAudioRenderers();
-            return _retVal;
+            return this.ocx.GetAudioRenderers();
         }
         /// <summary>
         /// GetAudioRenderersCount method from COM interface VideoGrabberNET.
@@ -639,8 +579,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioRenderersCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetAudioRenderersCount();
-            return _retVal;
+            return this.ocx.GetAudioRenderersCount();
         }
         /// <summary>
         /// GetVideoCompressors method from COM interface VideoGrabberNET.
@@ -649,8 +588,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoCompressors", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetVideoCompressors();
-            return _retVal;
+            return this.ocx.GetVideoCompressors();
         }
         /// <summary>
         /// GetVideoCompressorsCount method from COM interface VideoGrabberNET.
@@ -659,8 +597,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoCompressorsCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetVideoCompressorsCount();
-            return _retVal;
+            return this.ocx.GetVideoCompressorsCount();
         }
         /// <summary>
         /// GetVideoDevices method from COM interface VideoGrabberNET.
@@ -669,8 +606,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoDevices", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetVideoDevices();
-            return _retVal;
+            return this.ocx.GetVideoDevices();
         }
         /// <summary>
         /// GetVideoDevicesId method from COM interface VideoGrabberNET.
@@ -679,8 +615,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoDevicesId", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetVideoDevicesId();
-            return _retVal;
+            return this.ocx.GetVideoDevicesId();
         }
         /// <summary>
         /// GetVideoDevicesCount method from COM interface VideoGrabberNET.
@@ -689,8 +624,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoDevicesCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetVideoDevicesCount();
-            return _retVal;
+            return this.ocx.GetVideoDevicesCount();
         }
         /// <summary>
         /// GetDualDisplay_VideoHeight method from COM interface VideoGrabberNET.
@@ -699,8 +633,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDualDisplay_VideoHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetDualDisplay_VideoHeight();
-            return _retVal;
+            return this.ocx.GetDualDisplay_VideoHeight();
         }
         /// <summary>
         /// GetDualDisplay_VideoWidth method from COM interface VideoGrabberNET.
@@ -709,8 +642,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDualDisplay_VideoWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetDualDisplay_VideoWidth();
-            return _retVal;
+            return this.ocx.GetDualDisplay_VideoWidth();
         }
         /// <summary>
         /// GetFrameGrabberCurrentRGBFormat method from COM interface VideoGrabberNET.
@@ -719,8 +651,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFrameGrabberCurrentRGBFormat", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            vidgrab_NET.TxFrameGrabberRGBFormat _retVal = this.ocx.GetFrameGrabberCurrentRGBFormat();
-            return _retVal;
+            return this.ocx.GetFrameGrabberCurrentRGBFormat();
         }
         /// <summary>
         /// GetGlobal_AudioCompressors method from COM interface VideoGrabberNET.
@@ -729,8 +660,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_AudioCompressors", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetGlobal_AudioCompressors();
-            return _retVal;
+            return this.ocx.GetGlobal_AudioCompressors();
         }
         /// <summary>
         /// GetGlobal_AudioCompressorsCount method from COM interface VideoGrabberNET.
@@ -739,8 +669,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_AudioCompressorsCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetGlobal_AudioCompressorsCount();
-            return _retVal;
+            return this.ocx.GetGlobal_AudioCompressorsCount();
         }
         /// <summary>
         /// GetGlobal_AudioDevices method from COM interface VideoGrabberNET.
@@ -749,8 +678,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_AudioDevices", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetGlobal_AudioDevices();
-            return _retVal;
+            return this.ocx.GetGlobal_AudioDevices();
         }
         /// <summary>
         /// GetGlobal_AudioDevicesCount method from COM interface VideoGrabberNET.
@@ -759,8 +687,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_AudioDevicesCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetGlobal_AudioDevicesCount();
-            return _retVal;
+            return this.ocx.GetGlobal_AudioDevicesCount();
         }
         /// <summary>
         /// GetGlobal_AudioRenderers method from COM interface VideoGrabberNET.
@@ -769,8 +696,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_AudioRenderers", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetGlobal_AudioRenderers();
-            return _retVal;
+            return this.ocx.GetGlobal_AudioRenderers();
         }
         /// <summary>
         /// GetGlobal_AudioRenderersCount method from COM interface VideoGrabberNET.
@@ -779,8 +705,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_AudioRenderersCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetGlobal_AudioRenderersCount();
-            return _retVal;
+            return this.ocx.GetGlobal_AudioRenderersCount();
         }
         /// <summary>
         /// GetGlobal_VideoCompressors method from COM interface VideoGrabberNET.
@@ -789,8 +714,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_VideoCompressors", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetGlobal_VideoCompressors();
-            return _retVal;
+            return this.ocx.GetGlobal_VideoCompressors();
         }
         /// <summary>
         /// GetGlobal_VideoCompressorsCount method from COM interface VideoGrabberNET.
@@ -799,8 +723,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_VideoCompressorsCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetGlobal_VideoCompressorsCount();
-            return _retVal;
+            return this.ocx.GetGlobal_VideoCompressorsCount();
         }
         /// <summary>
         /// GetGlobal_VideoDevices method from COM interface VideoGrabberNET.
@@ -809,8 +732,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_VideoDevices", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetGlobal_VideoDevices();
-            return _retVal;
+            return this.ocx.GetGlobal_VideoDevices();
         }
         /// <summary>
         /// GetGlobal_VideoDevicesId method from COM interface VideoGrabberNET.
@@ -819,8 +741,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_VideoDevicesId", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetGlobal_VideoDevicesId();
-            return _retVal;
+            return this.ocx.GetGlobal_VideoDevicesId();
         }
         /// <summary>
         /// GetGlobal_VideoDevicesCount method from COM interface VideoGrabberNET.
@@ -829,8 +750,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_VideoDevicesCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetGlobal_VideoDevicesCount();
-            return _retVal;
+            return this.ocx.GetGlobal_VideoDevicesCount();
         }
         /// <summary>
         /// GetHoldRecording method from COM interface VideoGrabberNET.
@@ -839,8 +759,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHoldRecording", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.GetHoldRecording();
-            return _retVal;
+            return this.ocx.GetHoldRecording();
         }
         /// <summary>
         /// GetImageOverlaySelector method from COM interface VideoGrabberNET.
@@ -849,8 +768,7 @@ namespace Axvidgrab_NET{
             if ((this.ocx == null)){
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetImageOverlaySelector", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetImageOverlaySelector();
-            return _retVal;
+            return this.ocx.GetImageOverlaySelector();
         }
         protected override void CreateSink(){
             try{

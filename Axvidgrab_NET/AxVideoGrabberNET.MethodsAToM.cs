@@ -37,11 +37,9 @@ namespace Axvidgrab_NET
                 // a property get or set. Keep the string in step if the method is renamed.
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AVIHeaderInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The result goes into a local and is returned as is. No trimming or null-to-empty
+            // The result is returned as is. No trimming or null-to-empty
             // conversion is applied, so callers must handle whatever string comes back.
-            string aVIHeaderInfoRet =  this.ocx.AVIHeaderInfo(aVIFile, headerAttribute);
-            return aVIHeaderInfoRet;
-            ;
+            return this.ocx.AVIHeaderInfo(aVIFile, headerAttribute);
         }
         
         /// <summary>
@@ -56,9 +54,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CameraControlValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int cameraControlValueRet =  this.ocx.CameraControlValue(setting);
-            return cameraControlValueRet;
-            ;
+            return this.ocx.CameraControlValue(setting);
         }
         
         /// <summary>
@@ -72,9 +68,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CameraControlAuto", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool cameraControlAutoRet =  this.ocx.CameraControlAuto(setting);
-            return cameraControlAutoRet;
-            ;
+            return this.ocx.CameraControlAuto(setting);
         }
         
         /// <summary>
@@ -87,9 +81,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CameraControlDefault", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int cameraControlDefaultRet =  this.ocx.CameraControlDefault(setting);
-            return cameraControlDefaultRet;
-            ;
+            return this.ocx.CameraControlDefault(setting);
         }
         
         /// <summary>
@@ -103,9 +95,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CameraControlMin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int cameraControlMinRet =  this.ocx.CameraControlMin(setting);
-            return cameraControlMinRet;
-            ;
+            return this.ocx.CameraControlMin(setting);
         }
         
         /// <summary>
@@ -118,9 +108,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CameraControlMax", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int cameraControlMaxRet =  this.ocx.CameraControlMax(setting);
-            return cameraControlMaxRet;
-            ;
+            return this.ocx.CameraControlMax(setting);
         }
         
         /// <summary>
@@ -133,9 +121,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CameraControlStep", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int cameraControlStepRet =  this.ocx.CameraControlStep(setting);
-            return cameraControlStepRet;
-            ;
+            return this.ocx.CameraControlStep(setting);
         }
         
         /// <summary>
@@ -148,9 +134,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Cancel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool cancelRet =  this.ocx.Cancel();
-            return cancelRet;
-            ;
+            return this.ocx.Cancel();
         }
         
         /// <summary>
@@ -163,9 +147,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CanProcessMessages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool canProcessMessagesRet =  this.ocx.CanProcessMessages();
-            return canProcessMessagesRet;
-            ;
+            return this.ocx.CanProcessMessages();
         }
         
         /// <summary>
@@ -178,9 +160,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CaptureFrameTo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool captureFrameToRet =  this.ocx.CaptureFrameTo(dest, fileName);
-            return captureFrameToRet;
-            ;
+            return this.ocx.CaptureFrameTo(dest, fileName);
         }
         
         /// <summary>
@@ -194,9 +174,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CaptureFrameSyncTo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool captureFrameSyncToRet =  this.ocx.CaptureFrameSyncTo(dest, fileName);
-            return captureFrameSyncToRet;
-            ;
+            return this.ocx.CaptureFrameSyncTo(dest, fileName);
         }
         
         /// <summary>
@@ -237,9 +215,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreatePreallocCapFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool createPreallocCapFileRet =  this.ocx.CreatePreallocCapFile();
-            return createPreallocCapFileRet;
-            ;
+            return this.ocx.CreatePreallocCapFile();
         }
         
         /// <summary>
@@ -297,9 +273,7 @@ namespace Axvidgrab_NET
             }
             // The bool result is returned without interpretation. Any drawing state the call sets
             // up stays inside the control, not in this class.
-            bool drawBitmapOverFrameRet =  this.ocx.DrawBitmapOverFrame(bitmapHandle, leftLocation, topLocation, bmWidth, bmHeight, transparent, useTransparentColor, transparentColorValue, alphaBlend, alphaBlendValue);
-            return drawBitmapOverFrameRet;
-            ;
+            return this.ocx.DrawBitmapOverFrame(bitmapHandle, leftLocation, topLocation, bmWidth, bmHeight, transparent, useTransparentColor, transparentColorValue, alphaBlend, alphaBlendValue);
         }
         
         /// <summary>
@@ -312,9 +286,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnumerateWindows", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool enumerateWindowsRet =  this.ocx.EnumerateWindows();
-            return enumerateWindowsRet;
-            ;
+            return this.ocx.EnumerateWindows();
         }
         
         /// <summary>
@@ -341,9 +313,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindIndexInListByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int findIndexInListByNameRet =  this.ocx.FindIndexInListByName(list, searchedString, isSubString, ignoreCase);
-            return findIndexInListByNameRet;
-            ;
+            return this.ocx.FindIndexInListByName(list, searchedString, isSubString, ignoreCase);
         }
         
         /// <summary>
@@ -356,9 +326,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioCodec", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string getAudioCodecRet =  this.ocx.GetAudioCodec();
-            return getAudioCodecRet;
-            ;
+            return this.ocx.GetAudioCodec();
         }
         
         /// <summary>
@@ -371,9 +339,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFrameInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getFrameInfoRet =  this.ocx.GetFrameInfo(frameId, frameInfoId);
-            return getFrameInfoRet;
-            ;
+            return this.ocx.GetFrameInfo(frameId, frameInfoId);
         }
         
         /// <summary>
@@ -386,9 +352,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMiscDeviceControl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getMiscDeviceControlRet =  this.ocx.GetMiscDeviceControl(miscDeviceControl, index);
-            return getMiscDeviceControlRet;
-            ;
+            return this.ocx.GetMiscDeviceControl(miscDeviceControl, index);
         }
         
         /// <summary>
@@ -401,9 +365,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLogString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string getLogStringRet =  this.ocx.GetLogString(param1);
-            return getLogStringRet;
-            ;
+            return this.ocx.GetLogString(param1);
         }
         
         /// <summary>
@@ -417,9 +379,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNearestVideoWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getNearestVideoWidthRet =  this.ocx.GetNearestVideoWidth(preferredVideoWidth, preferredVideoHeight);
-            return getNearestVideoWidthRet;
-            ;
+            return this.ocx.GetNearestVideoWidth(preferredVideoWidth, preferredVideoHeight);
         }
         
         /// <summary>
@@ -432,9 +392,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNearestVideoHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getNearestVideoHeightRet =  this.ocx.GetNearestVideoHeight(preferredVideoWidth, preferredVideoHeight);
-            return getNearestVideoHeightRet;
-            ;
+            return this.ocx.GetNearestVideoHeight(preferredVideoWidth, preferredVideoHeight);
         }
         
         /// <summary>
@@ -447,9 +405,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPlaylist", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string getPlaylistRet =  this.ocx.GetPlaylist();
-            return getPlaylistRet;
-            ;
+            return this.ocx.GetPlaylist();
         }
         
         /// <summary>
@@ -461,9 +417,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTVChannelInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getTVChannelInfoRet =  this.ocx.GetTVChannelInfo(param1);
-            return getTVChannelInfoRet;
-            ;
+            return this.ocx.GetTVChannelInfo(param1);
         }
         
         /// <summary>
@@ -476,9 +430,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoCodec", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string getVideoCodecRet =  this.ocx.GetVideoCodec();
-            return getVideoCodecRet;
-            ;
+            return this.ocx.GetVideoCodec();
         }
         
         /// <summary>
@@ -491,9 +443,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoWidthFromIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getVideoWidthFromIndexRet =  this.ocx.GetVideoWidthFromIndex(index);
-            return getVideoWidthFromIndexRet;
-            ;
+            return this.ocx.GetVideoWidthFromIndex(index);
         }
         
         /// <summary>
@@ -506,9 +456,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoHeightFromIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getVideoHeightFromIndexRet =  this.ocx.GetVideoHeightFromIndex(index);
-            return getVideoHeightFromIndexRet;
-            ;
+            return this.ocx.GetVideoHeightFromIndex(index);
         }
         
         /// <summary>
@@ -537,9 +485,7 @@ namespace Axvidgrab_NET
             }
             // Every out value is written by the control call, not by this wrapper. The bool is
             // returned unchanged alongside them.
-            bool getVMR9ImageAdjustmentBoundsRet =  this.ocx.GetVMR9ImageAdjustmentBounds(mainDisplay, vMR9ControlSetting, out minValue, out maxValue, out stepSize, out defaultValue, out currentValue);
-            return getVMR9ImageAdjustmentBoundsRet;
-            ;
+            return this.ocx.GetVMR9ImageAdjustmentBounds(mainDisplay, vMR9ControlSetting, out minValue, out maxValue, out stepSize, out defaultValue, out currentValue);
         }
         
         /// <summary>
@@ -552,9 +498,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoSizeFromIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool getVideoSizeFromIndexRet =  this.ocx.GetVideoSizeFromIndex(index, out _VideoWidth, out _VideoHeight);
-            return getVideoSizeFromIndexRet;
-            ;
+            return this.ocx.GetVideoSizeFromIndex(index, out _VideoWidth, out _VideoHeight);
         }
         
         /// <summary>
@@ -567,9 +511,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AVIDuration", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool aVIDurationRet =  this.ocx.AVIDuration(aVIFile, out duration, out frameCount);
-            return aVIDurationRet;
-            ;
+            return this.ocx.AVIDuration(aVIFile, out duration, out frameCount);
         }
         
         /// <summary>
@@ -583,9 +525,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AVIInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool aVIInfoRet =  this.ocx.AVIInfo(aVIFile, out duration, out frameCount, out _VideoWidth, out _VideoHeight, out videoFrameRateFps, out avgBitRate, out audioChannels, out audioSamplesPerSec, out audioBitsPerSample, out videoCodec, out audioCodec);
-            return aVIInfoRet;
-            ;
+            return this.ocx.AVIInfo(aVIFile, out duration, out frameCount, out _VideoWidth, out _VideoHeight, out videoFrameRateFps, out avgBitRate, out audioChannels, out audioSamplesPerSec, out audioBitsPerSample, out videoCodec, out audioCodec);
         }
         
         /// <summary>
@@ -598,9 +538,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoCompressionSettings", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool getVideoCompressionSettingsRet =  this.ocx.GetVideoCompressionSettings(out dataRate, out keyFrameRate, out pFramesPerKeyFrame, out windowSize, out quality, out canQuality, out canCrunch, out canKeyFrame, out canBFrame, out canWindow);
-            return getVideoCompressionSettingsRet;
-            ;
+            return this.ocx.GetVideoCompressionSettings(out dataRate, out keyFrameRate, out pFramesPerKeyFrame, out windowSize, out quality, out canQuality, out canCrunch, out canKeyFrame, out canBFrame, out canWindow);
         }
         
         /// <summary>
@@ -613,9 +551,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRGBPixelAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getRGBPixelAtRet =  this.ocx.GetRGBPixelAt(x, y);
-            return getRGBPixelAtRet;
-            ;
+            return this.ocx.GetRGBPixelAt(x, y);
         }
         
         /// <summary>
@@ -628,9 +564,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVUMeterSetting", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint getVUMeterSettingRet =  this.ocx.GetVUMeterSetting(channelIndex, vUMeterSetting);
-            return getVUMeterSettingRet;
-            ;
+            return this.ocx.GetVUMeterSetting(channelIndex, vUMeterSetting);
         }
         
         /// <summary>
@@ -643,9 +577,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GraphState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            vidgrab_NET.TxGraphState graphStateRet =  this.ocx.GraphState();
-            return graphStateRet;
-            ;
+            return this.ocx.GraphState();
         }
         
         /// <summary>
@@ -658,9 +590,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsCameraControlSettingAvailable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool isCameraControlSettingAvailableRet =  this.ocx.IsCameraControlSettingAvailable(setting);
-            return isCameraControlSettingAvailableRet;
-            ;
+            return this.ocx.IsCameraControlSettingAvailable(setting);
         }
         
         /// <summary>
@@ -673,9 +603,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsDialogAvailable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool isDialogAvailableRet =  this.ocx.IsDialogAvailable(dialog);
-            return isDialogAvailableRet;
-            ;
+            return this.ocx.IsDialogAvailable(dialog);
         }
         
         /// <summary>
@@ -688,9 +616,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPlaylistActive", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool isPlaylistActiveRet =  this.ocx.IsPlaylistActive();
-            return isPlaylistActiveRet;
-            ;
+            return this.ocx.IsPlaylistActive();
         }
         
         /// <summary>
@@ -702,9 +628,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsVideoQualitySettingAvailable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool isVideoQualitySettingAvailableRet =  this.ocx.IsVideoQualitySettingAvailable(setting);
-            return isVideoQualitySettingAvailableRet;
-            ;
+            return this.ocx.IsVideoQualitySettingAvailable(setting);
         }
         
         /// <summary>
@@ -716,9 +640,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsVideoControlModeAvailable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool isVideoControlModeAvailableRet =  this.ocx.IsVideoControlModeAvailable(mode);
-            return isVideoControlModeAvailableRet;
-            ;
+            return this.ocx.IsVideoControlModeAvailable(mode);
         }
         
         /// <summary>
@@ -731,9 +653,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsVMR9ImageAdjustmentAvailable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool isVMR9ImageAdjustmentAvailableRet =  this.ocx.IsVMR9ImageAdjustmentAvailable(mainDisplay);
-            return isVMR9ImageAdjustmentAvailableRet;
-            ;
+            return this.ocx.IsVMR9ImageAdjustmentAvailable(mainDisplay);
         }
         
         /// <summary>
@@ -746,9 +666,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsVideoSignalDetected", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool isVideoSignalDetectedRet =  this.ocx.IsVideoSignalDetected(detectConnexantBlueScreen, detectCustomRGB, customR, customG, customB, useAsMaxValues);
-            return isVideoSignalDetectedRet;
-            ;
+            return this.ocx.IsVideoSignalDetected(detectConnexantBlueScreen, detectCustomRGB, customR, customG, customB, useAsMaxValues);
         }
         
         /// <summary>
@@ -775,9 +693,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MixAudioSamples", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool mixAudioSamplesRet =  this.ocx.MixAudioSamples(pSampleBuffer, sampleBufferSize, sampleDataLength, sampleFormatType, pFormat, sampleStartTime, sampleStopTime);
-            return mixAudioSamplesRet;
-            ;
+            return this.ocx.MixAudioSamples(pSampleBuffer, sampleBufferSize, sampleDataLength, sampleFormatType, pFormat, sampleStartTime, sampleStopTime);
         }
         
         /// <summary>
@@ -790,9 +706,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_CellMotionRatio", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double motionDetector_CellMotionRatioRet =  this.ocx.MotionDetector_CellMotionRatio(x, y);
-            return motionDetector_CellMotionRatioRet;
-            ;
+            return this.ocx.MotionDetector_CellMotionRatio(x, y);
         }
         
         /// <summary>
@@ -805,9 +719,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_CellColorIntensity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int motionDetector_CellColorIntensityRet =  this.ocx.MotionDetector_CellColorIntensity(rGBSelector, x, y);
-            return motionDetector_CellColorIntensityRet;
-            ;
+            return this.ocx.MotionDetector_CellColorIntensity(rGBSelector, x, y);
         }
         
         /// <summary>
@@ -820,9 +732,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_Get2DTextGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string motionDetector_Get2DTextGridRet =  this.ocx.MotionDetector_Get2DTextGrid();
-            return motionDetector_Get2DTextGridRet;
-            ;
+            return this.ocx.MotionDetector_Get2DTextGrid();
         }
         
         /// <summary>
@@ -835,9 +745,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_Get2DTextMotion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string motionDetector_Get2DTextMotionRet =  this.ocx.MotionDetector_Get2DTextMotion();
-            return motionDetector_Get2DTextMotionRet;
-            ;
+            return this.ocx.MotionDetector_Get2DTextMotion();
         }
         
         /// <summary>
@@ -850,9 +758,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_GlobalColorIntensity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int motionDetector_GlobalColorIntensityRet =  this.ocx.MotionDetector_GlobalColorIntensity(rGBSelector);
-            return motionDetector_GlobalColorIntensityRet;
-            ;
+            return this.ocx.MotionDetector_GlobalColorIntensity(rGBSelector);
         }
         
         /// <summary>
@@ -866,9 +772,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_GetCellLocation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool motionDetector_GetCellLocationRet =  this.ocx.MotionDetector_GetCellLocation(x, y, ref xLocation, ref yLocation);
-            return motionDetector_GetCellLocationRet;
-            ;
+            return this.ocx.MotionDetector_GetCellLocation(x, y, ref xLocation, ref yLocation);
         }
         
         /// <summary>
@@ -881,9 +785,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_GetCellSensitivity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool motionDetector_GetCellSensitivityRet =  this.ocx.MotionDetector_GetCellSensitivity(x, y, ref param3);
-            return motionDetector_GetCellSensitivityRet;
-            ;
+            return this.ocx.MotionDetector_GetCellSensitivity(x, y, ref param3);
         }
         
         /// <summary>
@@ -896,9 +798,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_GetCellSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool motionDetector_GetCellSizeRet =  this.ocx.MotionDetector_GetCellSize(ref xSize, ref ySize);
-            return motionDetector_GetCellSizeRet;
-            ;
+            return this.ocx.MotionDetector_GetCellSize(ref xSize, ref ySize);
         }
         
         /// <summary>
@@ -911,9 +811,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_SetCellSensitivity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool motionDetector_SetCellSensitivityRet =  this.ocx.MotionDetector_SetCellSensitivity(x, y, param3);
-            return motionDetector_SetCellSensitivityRet;
-            ;
+            return this.ocx.MotionDetector_SetCellSensitivity(x, y, param3);
         }
         
         /// <summary>
@@ -939,9 +837,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoCompressor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getVideoCompressorRet =  this.ocx.GetVideoCompressor();
-            return getVideoCompressorRet;
-            ;
+            return this.ocx.GetVideoCompressor();
         }
         
         /// <summary>
@@ -954,9 +850,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoCompressorName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string getVideoCompressorNameRet =  this.ocx.GetVideoCompressorName();
-            return getVideoCompressorNameRet;
-            ;
+            return this.ocx.GetVideoCompressorName();
         }
         
         /// <summary>
@@ -969,9 +863,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoInput", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getVideoInputRet =  this.ocx.GetVideoInput();
-            return getVideoInputRet;
-            ;
+            return this.ocx.GetVideoInput();
         }
         
         /// <summary>
@@ -985,9 +877,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoInputs", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string getVideoInputsRet =  this.ocx.GetVideoInputs();
-            return getVideoInputsRet;
-            ;
+            return this.ocx.GetVideoInputs();
         }
         
         /// <summary>
@@ -999,9 +889,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoInputsCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getVideoInputsCountRet =  this.ocx.GetVideoInputsCount();
-            return getVideoInputsCountRet;
-            ;
+            return this.ocx.GetVideoInputsCount();
         }
         
         /// <summary>
@@ -1013,9 +901,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoDeviceName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string getVideoDeviceNameRet =  this.ocx.GetVideoDeviceName();
-            return getVideoDeviceNameRet;
-            ;
+            return this.ocx.GetVideoDeviceName();
         }
         
         /// <summary>
@@ -1028,9 +914,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getVideoSizeRet =  this.ocx.GetVideoSize();
-            return getVideoSizeRet;
-            ;
+            return this.ocx.GetVideoSize();
         }
         
         /// <summary>
@@ -1043,9 +927,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoSizes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string getVideoSizesRet =  this.ocx.GetVideoSizes();
-            return getVideoSizesRet;
-            ;
+            return this.ocx.GetVideoSizes();
         }
         
         /// <summary>
@@ -1058,9 +940,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoSizesCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getVideoSizesCountRet =  this.ocx.GetVideoSizesCount();
-            return getVideoSizesCountRet;
-            ;
+            return this.ocx.GetVideoSizesCount();
         }
         
         /// <summary>
@@ -1072,9 +952,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getVideoHeightRet =  this.ocx.GetVideoHeight();
-            return getVideoHeightRet;
-            ;
+            return this.ocx.GetVideoHeight();
         }
         
         /// <summary>
@@ -1086,9 +964,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getVideoWidthRet =  this.ocx.GetVideoWidth();
-            return getVideoWidthRet;
-            ;
+            return this.ocx.GetVideoWidth();
         }
         
         /// <summary>
@@ -1100,9 +976,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoSources", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string getVideoSourcesRet =  this.ocx.GetVideoSources();
-            return getVideoSourcesRet;
-            ;
+            return this.ocx.GetVideoSources();
         }
         
         /// <summary>
@@ -1114,9 +988,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoSourcesCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getVideoSourcesCountRet =  this.ocx.GetVideoSourcesCount();
-            return getVideoSourcesCountRet;
-            ;
+            return this.ocx.GetVideoSourcesCount();
         }
         
         /// <summary>
@@ -1128,9 +1000,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoSubtype", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getVideoSubtypeRet =  this.ocx.GetVideoSubtype();
-            return getVideoSubtypeRet;
-            ;
+            return this.ocx.GetVideoSubtype();
         }
         
         /// <summary>
@@ -1142,9 +1012,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoSubtypes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string getVideoSubtypesRet =  this.ocx.GetVideoSubtypes();
-            return getVideoSubtypesRet;
-            ;
+            return this.ocx.GetVideoSubtypes();
         }
         
         /// <summary>
@@ -1156,9 +1024,7 @@ namespace Axvidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoSubtypesCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int getVideoSubtypesCountRet =  this.ocx.GetVideoSubtypesCount();
-            return getVideoSubtypesCountRet;
-            ;
+            return this.ocx.GetVideoSubtypesCount();
         }
         
         /// <summary>

@@ -7,108 +7,84 @@ namespace Axvidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoQualityValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int VideoQualityValueRet = default(int);
-            VideoQualityValueRet = this.ocx.VideoQualityValue(setting);
-            return VideoQualityValueRet;
+            return this.ocx.VideoQualityValue(setting);
         }
         
         public virtual bool VideoQualityAuto(vidgrab_NET.TxVideoQuality setting) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoQualityAuto", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool VideoQualityAutoRet = default(bool);
-            VideoQualityAutoRet = this.ocx.VideoQualityAuto(setting);
-            return VideoQualityAutoRet;
+            return this.ocx.VideoQualityAuto(setting);
         }
         
         public virtual int VideoQualityDefault(vidgrab_NET.TxVideoQuality setting) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoQualityDefault", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int VideoQualityDefaultRet = default(int);
-            VideoQualityDefaultRet = this.ocx.VideoQualityDefault(setting);
-            return VideoQualityDefaultRet;
+            return this.ocx.VideoQualityDefault(setting);
         }
         
         public virtual int VideoQualityMin(vidgrab_NET.TxVideoQuality setting) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoQualityMin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int VideoQualityMinRet = default(int);
-            VideoQualityMinRet = this.ocx.VideoQualityMin(setting);
-            return VideoQualityMinRet;
+            return this.ocx.VideoQualityMin(setting);
         }
         
         public virtual int VideoQualityMax(vidgrab_NET.TxVideoQuality setting) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoQualityMax", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int VideoQualityMaxRet = default(int);
-            VideoQualityMaxRet = this.ocx.VideoQualityMax(setting);
-            return VideoQualityMaxRet;
+            return this.ocx.VideoQualityMax(setting);
         }
         
         public virtual int VideoQualityStep(vidgrab_NET.TxVideoQuality setting) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoQualityStep", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int VideoQualityStepRet = default(int);
-            VideoQualityStepRet = this.ocx.VideoQualityStep(setting);
-            return VideoQualityStepRet;
+            return this.ocx.VideoQualityStep(setting);
         }
         
         public virtual bool GetGlobal_IsVideoDeviceConnected(int deviceIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_IsVideoDeviceConnected", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool GetGlobal_IsVideoDeviceConnectedRet = default(bool);
-            GetGlobal_IsVideoDeviceConnectedRet = this.ocx.GetGlobal_IsVideoDeviceConnected(deviceIndex);
-            return GetGlobal_IsVideoDeviceConnectedRet;
+            return this.ocx.GetGlobal_IsVideoDeviceConnected(deviceIndex);
         }
         
         public virtual bool GetGlobal_IsAudioDeviceConnected(int deviceIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_IsAudioDeviceConnected", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool GetGlobal_IsAudioDeviceConnectedRet = default(bool);
-            GetGlobal_IsAudioDeviceConnectedRet = this.ocx.GetGlobal_IsAudioDeviceConnected(deviceIndex);
-            return GetGlobal_IsAudioDeviceConnectedRet;
+            return this.ocx.GetGlobal_IsAudioDeviceConnected(deviceIndex);
         }
         
         public virtual bool GetGlobal_IsAudioRendererConnected(int rendererIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_IsAudioRendererConnected", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool GetGlobal_IsAudioRendererConnectedRet = default(bool);
-            GetGlobal_IsAudioRendererConnectedRet = this.ocx.GetGlobal_IsAudioRendererConnected(rendererIndex);
-            return GetGlobal_IsAudioRendererConnectedRet;
+            return this.ocx.GetGlobal_IsAudioRendererConnected(rendererIndex);
         }
         
         public virtual bool GetGlobal_IsDVDevice(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_IsDVDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool GetGlobal_IsDVDeviceRet = default(bool);
-            GetGlobal_IsDVDeviceRet = this.ocx.GetGlobal_IsDVDevice(index);
-            return GetGlobal_IsDVDeviceRet;
+            return this.ocx.GetGlobal_IsDVDevice(index);
         }
         
         public virtual bool GetGlobal_IsDirectX8OrHigherInstalled() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_IsDirectX8OrHigherInstalled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool GetGlobal_IsDirectX8OrHigherInstalledRet = default(bool);
-            GetGlobal_IsDirectX8OrHigherInstalledRet = this.ocx.GetGlobal_IsDirectX8OrHigherInstalled();
-            return GetGlobal_IsDirectX8OrHigherInstalledRet;
+            return this.ocx.GetGlobal_IsDirectX8OrHigherInstalled();
         }
         
         public virtual int GetGlobal_MonitorsCount() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobal_MonitorsCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int GetGlobal_MonitorsCountRet = default(int);
-            GetGlobal_MonitorsCountRet = this.ocx.GetGlobal_MonitorsCount();
-            return GetGlobal_MonitorsCountRet;
+            return this.ocx.GetGlobal_MonitorsCount();
         }
         
         public virtual void MotionDetector_GloballyIncOrDecSensitivity(int value) {
@@ -150,9 +126,7 @@ namespace Axvidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_UseThisReferenceSample", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool MotionDetector_UseThisReferenceSampleRet = default(bool);
-            MotionDetector_UseThisReferenceSampleRet = this.ocx.MotionDetector_UseThisReferenceSample(bitmap_, bMPFile, jPEGFile);
-            return MotionDetector_UseThisReferenceSampleRet;
+            return this.ocx.MotionDetector_UseThisReferenceSample(bitmap_, bMPFile, jPEGFile);
         }
         
         public virtual void NotifyPlayerTrackbarAction(vidgrab_NET.TxTrackbarAction trackbarAction) {
@@ -166,36 +140,28 @@ namespace Axvidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenPlayer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool OpenPlayerRet = default(bool);
-            OpenPlayerRet = this.ocx.OpenPlayer();
-            return OpenPlayerRet;
+            return this.ocx.OpenPlayer();
         }
         
         public virtual bool OpenPlayerAtFramePositions(double startFrame, double stopFrame, bool keepBounds, bool closeAndReopenIfAlreadyOpened) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenPlayerAtFramePositions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool OpenPlayerAtFramePositionsRet = default(bool);
-            OpenPlayerAtFramePositionsRet = this.ocx.OpenPlayerAtFramePositions(startFrame, stopFrame, keepBounds, closeAndReopenIfAlreadyOpened);
-            return OpenPlayerAtFramePositionsRet;
+            return this.ocx.OpenPlayerAtFramePositions(startFrame, stopFrame, keepBounds, closeAndReopenIfAlreadyOpened);
         }
         
         public virtual bool OpenPlayerAtTimePositions(double startTime, double stopTime, bool keepBounds, bool closeAndReopenIfAlreadyOpened) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenPlayerAtTimePositions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool OpenPlayerAtTimePositionsRet = default(bool);
-            OpenPlayerAtTimePositionsRet = this.ocx.OpenPlayerAtTimePositions(startTime, stopTime, keepBounds, closeAndReopenIfAlreadyOpened);
-            return OpenPlayerAtTimePositionsRet;
+            return this.ocx.OpenPlayerAtTimePositions(startTime, stopTime, keepBounds, closeAndReopenIfAlreadyOpened);
         }
         
         public virtual bool PauseRecording() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PauseRecording", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool PauseRecordingRet = default(bool);
-            PauseRecordingRet = this.ocx.PauseRecording();
-            return PauseRecordingRet;
+            return this.ocx.PauseRecording();
         }
         
         public virtual void PausePlayer() {
@@ -209,27 +175,21 @@ namespace Axvidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Playlist", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool PlaylistRet = default(bool);
-            PlaylistRet = this.ocx.Playlist(playlistAction, videoClip);
-            return PlaylistRet;
+            return this.ocx.Playlist(playlistAction, videoClip);
         }
         
         public virtual bool ReencodeVideoClip(string sourceVideoClip, string newVideoClip, bool includeVideoStream, bool includeAudioStream, bool useFrameGrabber, bool useCurrentVideoCompressor, bool useCurrentAudioCompressor) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReencodeVideoClip", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ReencodeVideoClipRet = default(bool);
-            ReencodeVideoClipRet = this.ocx.ReencodeVideoClip(sourceVideoClip, newVideoClip, includeVideoStream, includeAudioStream, useFrameGrabber, useCurrentVideoCompressor, useCurrentAudioCompressor);
-            return ReencodeVideoClipRet;
+            return this.ocx.ReencodeVideoClip(sourceVideoClip, newVideoClip, includeVideoStream, includeAudioStream, useFrameGrabber, useCurrentVideoCompressor, useCurrentAudioCompressor);
         }
         
         public virtual bool ResumeRecording() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ResumeRecording", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ResumeRecordingRet = default(bool);
-            ResumeRecordingRet = this.ocx.ResumeRecording();
-            return ResumeRecordingRet;
+            return this.ocx.ResumeRecording();
         }
         
         public virtual void RewindPlayer() {
@@ -257,63 +217,49 @@ namespace Axvidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoCompressorIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int VideoCompressorIndexRet = default(int);
-            VideoCompressorIndexRet = this.ocx.VideoCompressorIndex(param1);
-            return VideoCompressorIndexRet;
+            return this.ocx.VideoCompressorIndex(param1);
         }
         
         public virtual int VideoDeviceIndex(string param1) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoDeviceIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int VideoDeviceIndexRet = default(int);
-            VideoDeviceIndexRet = this.ocx.VideoDeviceIndex(param1);
-            return VideoDeviceIndexRet;
+            return this.ocx.VideoDeviceIndex(param1);
         }
         
         public virtual int VideoInputIndex(string param1) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoInputIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int VideoInputIndexRet = default(int);
-            VideoInputIndexRet = this.ocx.VideoInputIndex(param1);
-            return VideoInputIndexRet;
+            return this.ocx.VideoInputIndex(param1);
         }
         
         public virtual int VideoSizeIndex(string param1) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoSizeIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int VideoSizeIndexRet = default(int);
-            VideoSizeIndexRet = this.ocx.VideoSizeIndex(param1);
-            return VideoSizeIndexRet;
+            return this.ocx.VideoSizeIndex(param1);
         }
         
         public virtual int VideoSubtypeIndex(string param1) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoSubtypeIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int VideoSubtypeIndexRet = default(int);
-            VideoSubtypeIndexRet = this.ocx.VideoSubtypeIndex(param1);
-            return VideoSubtypeIndexRet;
+            return this.ocx.VideoSubtypeIndex(param1);
         }
         
         public virtual bool SendDVCommand(vidgrab_NET.TxDVCommand dVCommand) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SendDVCommand", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SendDVCommandRet = default(bool);
-            SendDVCommandRet = this.ocx.SendDVCommand(dVCommand);
-            return SendDVCommandRet;
+            return this.ocx.SendDVCommand(dVCommand);
         }
         
         public virtual bool SendIPCameraCommand(string iPCameraCommand) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SendIPCameraCommand", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SendIPCameraCommandRet = default(bool);
-            SendIPCameraCommandRet = this.ocx.SendIPCameraCommand(iPCameraCommand);
-            return SendIPCameraCommandRet;
+            return this.ocx.SendIPCameraCommand(iPCameraCommand);
         }
         
         public virtual void SetAuthentication(vidgrab_NET.TxAuthenticationType authenticationType, string userName, string password) {
@@ -327,27 +273,21 @@ namespace Axvidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Mixer_AddToMixer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Mixer_AddToMixerRet = default(int);
-            Mixer_AddToMixerRet = this.ocx.Mixer_AddToMixer(sourceUniqueID, sourceVideoInput, mosaicLine, mosaicColumn, alternatedGroup, alternatedTimeIntervalInMs, replacePreviouslyAdded, eraseBackground);
-            return Mixer_AddToMixerRet;
+            return this.ocx.Mixer_AddToMixer(sourceUniqueID, sourceVideoInput, mosaicLine, mosaicColumn, alternatedGroup, alternatedTimeIntervalInMs, replacePreviouslyAdded, eraseBackground);
         }
         
         public virtual bool Mixer_RemoveFromMixer(int id) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Mixer_RemoveFromMixer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Mixer_RemoveFromMixerRet = default(bool);
-            Mixer_RemoveFromMixerRet = this.ocx.Mixer_RemoveFromMixer(id);
-            return Mixer_RemoveFromMixerRet;
+            return this.ocx.Mixer_RemoveFromMixer(id);
         }
         
         public virtual bool SetCameraControl(vidgrab_NET.TxCameraControl setting, bool setAuto, bool setDefault, int setValue) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCameraControl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetCameraControlRet = default(bool);
-            SetCameraControlRet = this.ocx.SetCameraControl(setting, setAuto, setDefault, setValue);
-            return SetCameraControlRet;
+            return this.ocx.SetCameraControl(setting, setAuto, setDefault, setValue);
         }
         
         public virtual void SetMultiplexerFilterByName(string multiplexerFilterName) {
@@ -368,90 +308,70 @@ namespace Axvidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVideoCompressionDefaults", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetVideoCompressionDefaultsRet = default(bool);
-            SetVideoCompressionDefaultsRet = this.ocx.SetVideoCompressionDefaults();
-            return SetVideoCompressionDefaultsRet;
+            return this.ocx.SetVideoCompressionDefaults();
         }
         
         public virtual bool SetVideoCompressionSettings(int dataRate, int keyFrameRate, int pFramesPerKeyFrame, int windowSize, double quality) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVideoCompressionSettings", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetVideoCompressionSettingsRet = default(bool);
-            SetVideoCompressionSettingsRet = this.ocx.SetVideoCompressionSettings(dataRate, keyFrameRate, pFramesPerKeyFrame, windowSize, quality);
-            return SetVideoCompressionSettingsRet;
+            return this.ocx.SetVideoCompressionSettings(dataRate, keyFrameRate, pFramesPerKeyFrame, windowSize, quality);
         }
         
         public virtual bool SetVideoControlMode(bool flipHorizontal, bool flipVertical, bool externalTriggerEnable, bool trigger) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVideoControlMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetVideoControlModeRet = default(bool);
-            SetVideoControlModeRet = this.ocx.SetVideoControlMode(flipHorizontal, flipVertical, externalTriggerEnable, trigger);
-            return SetVideoControlModeRet;
+            return this.ocx.SetVideoControlMode(flipHorizontal, flipVertical, externalTriggerEnable, trigger);
         }
         
         public virtual bool SetVideoQuality(vidgrab_NET.TxVideoQuality setting, bool setAuto, bool setDefault, int setValue) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVideoQuality", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetVideoQualityRet = default(bool);
-            SetVideoQualityRet = this.ocx.SetVideoQuality(setting, setAuto, setDefault, setValue);
-            return SetVideoQualityRet;
+            return this.ocx.SetVideoQuality(setting, setAuto, setDefault, setValue);
         }
         
         public virtual bool SetVMR9ImageAdjustmentValue(bool mainDisplay, vidgrab_NET.TxVMR9ImageAdjustment vMR9ControlSetting, int param3, bool fixRange) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVMR9ImageAdjustmentValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetVMR9ImageAdjustmentValueRet = default(bool);
-            SetVMR9ImageAdjustmentValueRet = this.ocx.SetVMR9ImageAdjustmentValue(mainDisplay, vMR9ControlSetting, param3, fixRange);
-            return SetVMR9ImageAdjustmentValueRet;
+            return this.ocx.SetVMR9ImageAdjustmentValue(mainDisplay, vMR9ControlSetting, param3, fixRange);
         }
         
         public virtual bool ShowDialog(vidgrab_NET.TxDialog dialog) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ShowDialogRet = default(bool);
-            ShowDialogRet = this.ocx.ShowDialog(dialog);
-            return ShowDialogRet;
+            return this.ocx.ShowDialog(dialog);
         }
         
         public virtual bool PausePreview() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PausePreview", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool PausePreviewRet = default(bool);
-            PausePreviewRet = this.ocx.PausePreview();
-            return PausePreviewRet;
+            return this.ocx.PausePreview();
         }
         
         public virtual bool ResetPreview() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ResetPreview", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ResetPreviewRet = default(bool);
-            ResetPreviewRet = this.ocx.ResetPreview();
-            return ResetPreviewRet;
+            return this.ocx.ResetPreview();
         }
         
         public virtual bool ResumePreview() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ResumePreview", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ResumePreviewRet = default(bool);
-            ResumePreviewRet = this.ocx.ResumePreview();
-            return ResumePreviewRet;
+            return this.ocx.ResumePreview();
         }
         
         public virtual bool RecordToNewFileNow() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RecordToNewFileNow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool RecordToNewFileNowRet = default(bool);
-            RecordToNewFileNowRet = this.ocx.RecordToNewFileNow();
-            return RecordToNewFileNowRet;
+            return this.ocx.RecordToNewFileNow();
         }
         
         public virtual void RetrieveInitialXYAfterRotation(int x, int y, ref int originalX, ref int originalY) {
@@ -479,117 +399,91 @@ namespace Axvidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetImageOverlayFromImageFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetImageOverlayFromImageFileRet = default(bool);
-            SetImageOverlayFromImageFileRet = this.ocx.SetImageOverlayFromImageFile(fileName);
-            return SetImageOverlayFromImageFileRet;
+            return this.ocx.SetImageOverlayFromImageFile(fileName);
         }
         
         public virtual bool SetImageOverlayFromBMPFile(string fileName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetImageOverlayFromBMPFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetImageOverlayFromBMPFileRet = default(bool);
-            SetImageOverlayFromBMPFileRet = this.ocx.SetImageOverlayFromBMPFile(fileName);
-            return SetImageOverlayFromBMPFileRet;
+            return this.ocx.SetImageOverlayFromBMPFile(fileName);
         }
         
         public virtual bool SetImageOverlayFromJPEGFile(string fileName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetImageOverlayFromJPEGFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetImageOverlayFromJPEGFileRet = default(bool);
-            SetImageOverlayFromJPEGFileRet = this.ocx.SetImageOverlayFromJPEGFile(fileName);
-            return SetImageOverlayFromJPEGFileRet;
+            return this.ocx.SetImageOverlayFromJPEGFile(fileName);
         }
         
         public virtual bool SetImageOverlayFromHBitmap(int bitmap) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetImageOverlayFromHBitmap", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetImageOverlayFromHBitmapRet = default(bool);
-            SetImageOverlayFromHBitmapRet = this.ocx.SetImageOverlayFromHBitmap(bitmap);
-            return SetImageOverlayFromHBitmapRet;
+            return this.ocx.SetImageOverlayFromHBitmap(bitmap);
         }
         
         public virtual bool SetIPCameraSetting(vidgrab_NET.TxIPCameraSetting setting, int param2) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetIPCameraSetting", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetIPCameraSettingRet = default(bool);
-            SetIPCameraSettingRet = this.ocx.SetIPCameraSetting(setting, param2);
-            return SetIPCameraSettingRet;
+            return this.ocx.SetIPCameraSetting(setting, param2);
         }
         
         public virtual bool SetLogoFromBMPFile(string fileName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLogoFromBMPFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetLogoFromBMPFileRet = default(bool);
-            SetLogoFromBMPFileRet = this.ocx.SetLogoFromBMPFile(fileName);
-            return SetLogoFromBMPFileRet;
+            return this.ocx.SetLogoFromBMPFile(fileName);
         }
         
         public virtual bool SetLogoFromJPEGFile(string fileName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLogoFromJPEGFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetLogoFromJPEGFileRet = default(bool);
-            SetLogoFromJPEGFileRet = this.ocx.SetLogoFromJPEGFile(fileName);
-            return SetLogoFromJPEGFileRet;
+            return this.ocx.SetLogoFromJPEGFile(fileName);
         }
         
         public virtual bool SetLogoFromHBitmap(int bitmap) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLogoFromHBitmap", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetLogoFromHBitmapRet = default(bool);
-            SetLogoFromHBitmapRet = this.ocx.SetLogoFromHBitmap(bitmap);
-            return SetLogoFromHBitmapRet;
+            return this.ocx.SetLogoFromHBitmap(bitmap);
         }
         
         public virtual bool ScreenRecordingUsingCoordinates(bool enabled, int scLeft, int scTop, int scWidth, int scHeight) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScreenRecordingUsingCoordinates", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ScreenRecordingUsingCoordinatesRet = default(bool);
-            ScreenRecordingUsingCoordinatesRet = this.ocx.ScreenRecordingUsingCoordinates(enabled, scLeft, scTop, scWidth, scHeight);
-            return ScreenRecordingUsingCoordinatesRet;
+            return this.ocx.ScreenRecordingUsingCoordinates(enabled, scLeft, scTop, scWidth, scHeight);
         }
 
         public virtual bool SendCameraCommand(int pan, int tilt, bool relative) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SendCameraCommand", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SendCameraCommandRet = default(bool);
-            SendCameraCommandRet = this.ocx.SendCameraCommand(pan, tilt, relative);
-            return SendCameraCommandRet;
+            return this.ocx.SendCameraCommand(pan, tilt, relative);
         }
         
         public virtual bool PutMiscDeviceControl(vidgrab_NET.TxMiscDeviceControl miscDeviceControl, int index, int param3) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PutMiscDeviceControl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool PutMiscDeviceControlRet = default(bool);
-            PutMiscDeviceControlRet = this.ocx.PutMiscDeviceControl(miscDeviceControl, index, param3);
-            return PutMiscDeviceControlRet;
+            return this.ocx.PutMiscDeviceControl(miscDeviceControl, index, param3);
         }
         
         public virtual bool SetWindowRecordingByHandle(int window_Handle) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetWindowRecordingByHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetWindowRecordingByHandleRet = default(bool);
-            SetWindowRecordingByHandleRet = this.ocx.SetWindowRecordingByHandle(window_Handle);
-            return SetWindowRecordingByHandleRet;
+            return this.ocx.SetWindowRecordingByHandle(window_Handle);
         }
         
         public virtual bool SetWindowRecordingByName(string windowName, bool exactMatch) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetWindowRecordingByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetWindowRecordingByNameRet = default(bool);
-            SetWindowRecordingByNameRet = this.ocx.SetWindowRecordingByName(windowName, exactMatch);
-            return SetWindowRecordingByNameRet;
+            return this.ocx.SetWindowRecordingByName(windowName, exactMatch);
         }
         
         public virtual void SetVUMeterSetting(uint channelIndex, vidgrab_NET.TxVUMeterSetting vUMeterSetting, uint value) {
@@ -603,72 +497,56 @@ namespace Axvidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetWindowTransparency", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetWindowTransparencyRet = default(bool);
-            SetWindowTransparencyRet = this.ocx.SetWindowTransparency(wndHandle, useColorKey, useAlpha, alphaValue);
-            return SetWindowTransparencyRet;
+            return this.ocx.SetWindowTransparency(wndHandle, useColorKey, useAlpha, alphaValue);
         }
         
         public virtual bool StartAudioRecording() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartAudioRecording", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool StartAudioRecordingRet = default(bool);
-            StartAudioRecordingRet = this.ocx.StartAudioRecording();
-            return StartAudioRecordingRet;
+            return this.ocx.StartAudioRecording();
         }
         
         public virtual bool StartAudioRendering() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartAudioRendering", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool StartAudioRenderingRet = default(bool);
-            StartAudioRenderingRet = this.ocx.StartAudioRendering();
-            return StartAudioRenderingRet;
+            return this.ocx.StartAudioRendering();
         }
         
         public virtual bool StartPreview() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartPreview", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool StartPreviewRet = default(bool);
-            StartPreviewRet = this.ocx.StartPreview();
-            return StartPreviewRet;
+            return this.ocx.StartPreview();
         }
         
         public virtual bool StartRecording() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartRecording", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool StartRecordingRet = default(bool);
-            StartRecordingRet = this.ocx.StartRecording();
-            return StartRecordingRet;
+            return this.ocx.StartRecording();
         }
         
         public virtual int AudioDeviceIndex(string param1) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AudioDeviceIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int AudioDeviceIndexRet = default(int);
-            AudioDeviceIndexRet = this.ocx.AudioDeviceIndex(param1);
-            return AudioDeviceIndexRet;
+            return this.ocx.AudioDeviceIndex(param1);
         }
         
         public virtual int AudioRendererIndex(string param1) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AudioRendererIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int AudioRendererIndexRet = default(int);
-            AudioRendererIndexRet = this.ocx.AudioRendererIndex(param1);
-            return AudioRendererIndexRet;
+            return this.ocx.AudioRendererIndex(param1);
         }
         
         public virtual int AudioInputIndex(string param1) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AudioInputIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int AudioInputIndexRet = default(int);
-            AudioInputIndexRet = this.ocx.AudioInputIndex(param1);
-            return AudioInputIndexRet;
+            return this.ocx.AudioInputIndex(param1);
         }
     }
 }

@@ -4,9 +4,9 @@
  * member first checks that ocx is not null; if it is null, the member throws
  * AxHost.InvalidActiveXStateException carrying its own name and the MethodInvoke kind, and no
  * argument reaches the control. Setters pass their single argument through unchanged. Getters
- * return whatever the control reports, and the numeric ones that may come back as another type are
- * cast to double. The class keeps no state of its own apart from ocx, so every read goes to the
- * control and a Set followed by a Get reports whatever the control then holds.
+ * return whatever the control reports. The class keeps no state of its own apart from ocx, so
+ * every read goes to the control and a Set followed by a Get reports whatever the control then
+ * holds.
  */
 namespace Axvidgrab_NET {
     using System.Windows.Forms;
@@ -454,8 +454,7 @@ namespace Axvidgrab_NET {
             }
             // The font is exchanged as an int in both directions, and the getter returns the
             // control's int without conversion.
-            int returnValue = this.ocx.GetTextOverlay_Font();
-            return returnValue;
+            return this.ocx.GetTextOverlay_Font();
         }
 
         /// <summary>
@@ -491,8 +490,7 @@ namespace Axvidgrab_NET {
             }
             // The string, including null or empty, is passed to the control as is, and the int it
             // returns is handed back unchanged.
-            int returnValue = this.ocx.AnalogVideoStandardIndex(param1);
-            return returnValue;
+            return this.ocx.AnalogVideoStandardIndex(param1);
         }
 
         /// <summary>
@@ -504,8 +502,7 @@ namespace Axvidgrab_NET {
             }
             // The list comes back as a single string, and any null or empty result from the
             // control is returned as is, without parsing here.
-            string returnValue = this.ocx.ASFStreaming_GetAuthorizationList();
-            return returnValue;
+            return this.ocx.ASFStreaming_GetAuthorizationList();
         }
 
         /// <summary>
@@ -517,8 +514,7 @@ namespace Axvidgrab_NET {
             }
             // The client list and the client count are separate calls, so the count taken
             // afterwards can differ from the list if clients change between the two calls.
-            string returnValue = this.ocx.ASFStreaming_GetConnectedClients();
-            return returnValue;
+            return this.ocx.ASFStreaming_GetConnectedClients();
         }
 
         /// <summary>
@@ -530,8 +526,7 @@ namespace Axvidgrab_NET {
             }
             // The count is returned straight from the control, with no caching, so each call asks
             // the control again.
-            int returnValue = this.ocx.ASFStreaming_GetConnectedClientsCount();
-            return returnValue;
+            return this.ocx.ASFStreaming_GetConnectedClientsCount();
         }
 
         /// <summary>
@@ -543,8 +538,7 @@ namespace Axvidgrab_NET {
             }
             // A false result is returned to the caller and not acted on here; no exception is
             // raised for it.
-            bool returnValue = this.ocx.ASFStreaming_ResetAuthorizations();
-            return returnValue;
+            return this.ocx.ASFStreaming_ResetAuthorizations();
         }
 
         /// <summary>
@@ -556,8 +550,7 @@ namespace Axvidgrab_NET {
             }
             // The three arguments are forwarded in the same order, allowed then iP then mask, with
             // no checking of the address or mask strings on this side.
-            bool returnValue = this.ocx.ASFStreaming_SetAuthorization(allowed, iP, mask);
-            return returnValue;
+            return this.ocx.ASFStreaming_SetAuthorization(allowed, iP, mask);
         }
 
         /// <summary>
@@ -569,8 +562,7 @@ namespace Axvidgrab_NET {
             }
             // The input number and the slave id are passed positionally in that order. Swapping
             // them at a call site compiles, because both are int.
-            bool returnValue = this.ocx.AssociateMultiplexedSlave(inputNumber, slaveUniqueID);
-            return returnValue;
+            return this.ocx.AssociateMultiplexedSlave(inputNumber, slaveUniqueID);
         }
 
         /// <summary>
@@ -582,8 +574,7 @@ namespace Axvidgrab_NET {
             }
             // The string is passed as is, and the int returned is the type SetAudioCompressor
             // accepts.
-            int returnValue = this.ocx.AudioCompressorIndex(param1);
-            return returnValue;
+            return this.ocx.AudioCompressorIndex(param1);
         }
 
         /// <summary>
@@ -593,10 +584,7 @@ namespace Axvidgrab_NET {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetImageRatio", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast makes the returned type double whatever numeric type the interface
-            // method declares.
-            double returnValue = ((double)(this.ocx.GetImageRatio()));
-            return returnValue;
+            return this.ocx.GetImageRatio();
         }
 
         /// <summary>
@@ -608,8 +596,7 @@ namespace Axvidgrab_NET {
             }
             // Each Get member here is a fresh read from the control; nothing is remembered between
             // calls.
-            bool returnValue = this.ocx.GetInFrameProgressEvent();
-            return returnValue;
+            return this.ocx.GetInFrameProgressEvent();
         }
 
         /// <summary>
@@ -621,8 +608,7 @@ namespace Axvidgrab_NET {
             }
             // Capability getters such as this one return the control's bool directly, with no
             // fallback value when the answer is false.
-            bool returnValue = this.ocx.GetIsAnalogVideoDecoderAvailable();
-            return returnValue;
+            return this.ocx.GetIsAnalogVideoDecoderAvailable();
         }
 
         /// <summary>
@@ -634,8 +620,7 @@ namespace Axvidgrab_NET {
             }
             // Like the other availability checks, this one only reports; none of the setters above
             // consult it before forwarding.
-            bool returnValue = this.ocx.GetIsAudioCrossbarAvailable();
-            return returnValue;
+            return this.ocx.GetIsAudioCrossbarAvailable();
         }
 
         /// <summary>
@@ -646,8 +631,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetIsAudioDeviceASoundCard", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The bool is returned unchanged from the control.
-            bool returnValue = this.ocx.GetIsAudioDeviceASoundCard();
-            return returnValue;
+            return this.ocx.GetIsAudioDeviceASoundCard();
         }
 
         /// <summary>
@@ -659,8 +643,7 @@ namespace Axvidgrab_NET {
             }
             // TxTriState has room for a third answer besides yes and no, so callers should not
             // treat the result as a plain bool.
-            vidgrab_NET.TxTriState returnValue = this.ocx.GetIsAudioInputBalanceAvailable();
-            return returnValue;
+            return this.ocx.GetIsAudioInputBalanceAvailable();
         }
 
         /// <summary>
@@ -671,8 +654,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetIsCameraControlAvailable", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The value is read live from the control on each call.
-            bool returnValue = this.ocx.GetIsCameraControlAvailable();
-            return returnValue;
+            return this.ocx.GetIsCameraControlAvailable();
         }
 
         /// <summary>
@@ -683,8 +665,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetIsDigitalVideoIn", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result comes straight from the control, with no conversion on this side.
-            bool returnValue = this.ocx.GetIsDigitalVideoIn();
-            return returnValue;
+            return this.ocx.GetIsDigitalVideoIn();
         }
 
         /// <summary>
@@ -695,8 +676,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetIsDVCommandAvailable", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The control's answer is passed back unchanged.
-            bool returnValue = this.ocx.GetIsDVCommandAvailable();
-            return returnValue;
+            return this.ocx.GetIsDVCommandAvailable();
         }
 
         /// <summary>
@@ -708,8 +688,7 @@ namespace Axvidgrab_NET {
             }
             // This can be read after SetVCRHorizontalLocking, but this class links the two calls
             // in no way.
-            bool returnValue = this.ocx.GetIsHorizontalSyncLocked();
-            return returnValue;
+            return this.ocx.GetIsHorizontalSyncLocked();
         }
 
         /// <summary>
@@ -721,8 +700,7 @@ namespace Axvidgrab_NET {
             }
             // This read sits apart from GetMpegStreamType below; each goes to the control
             // separately.
-            bool returnValue = this.ocx.GetIsMpegStream();
-            return returnValue;
+            return this.ocx.GetIsMpegStream();
         }
 
         /// <summary>
@@ -734,8 +712,7 @@ namespace Axvidgrab_NET {
             }
             // A TxTriState result is returned as is, so callers should handle all three of its
             // values.
-            vidgrab_NET.TxTriState returnValue = this.ocx.GetIsPlayerAudioStreamAvailable();
-            return returnValue;
+            return this.ocx.GetIsPlayerAudioStreamAvailable();
         }
 
         /// <summary>
@@ -747,8 +724,7 @@ namespace Axvidgrab_NET {
             }
             // This is the video counterpart of the audio stream check above, and it also returns a
             // TxTriState.
-            vidgrab_NET.TxTriState returnValue = this.ocx.GetIsPlayerVideoStreamAvailable();
-            return returnValue;
+            return this.ocx.GetIsPlayerVideoStreamAvailable();
         }
 
         /// <summary>
@@ -760,8 +736,7 @@ namespace Axvidgrab_NET {
             }
             // Reads the control's own pause state; SetHoldRecording and SetRecordingCanPause store
             // nothing in this class that could answer instead.
-            bool returnValue = this.ocx.GetIsRecordingPaused();
-            return returnValue;
+            return this.ocx.GetIsRecordingPaused();
         }
 
         /// <summary>
@@ -772,8 +747,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetTimeCodeReaderAvailable", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The bool is passed back unchanged.
-            bool returnValue = this.ocx.GetTimeCodeReaderAvailable();
-            return returnValue;
+            return this.ocx.GetTimeCodeReaderAvailable();
         }
 
         /// <summary>
@@ -784,8 +758,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetIsTVAudioAvailable", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result is read from the control on each call.
-            bool returnValue = this.ocx.GetIsTVAudioAvailable();
-            return returnValue;
+            return this.ocx.GetIsTVAudioAvailable();
         }
 
         /// <summary>
@@ -796,8 +769,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetIsTVAutoTuneRunning", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Because nothing is cached, polling this repeatedly queries the control each time.
-            bool returnValue = this.ocx.GetIsTVAutoTuneRunning();
-            return returnValue;
+            return this.ocx.GetIsTVAutoTuneRunning();
         }
 
         /// <summary>
@@ -809,8 +781,7 @@ namespace Axvidgrab_NET {
             }
             // The bool is returned as the control reports it; setters such as SetTVChannel do not
             // check it.
-            bool returnValue = this.ocx.GetIsTVTunerAvailable();
-            return returnValue;
+            return this.ocx.GetIsTVTunerAvailable();
         }
 
         /// <summary>
@@ -821,8 +792,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetIsVideoControlAvailable", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The control's answer is passed back unchanged.
-            bool returnValue = this.ocx.GetIsVideoControlAvailable();
-            return returnValue;
+            return this.ocx.GetIsVideoControlAvailable();
         }
 
         /// <summary>
@@ -833,8 +803,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetIsVideoCrossbarAvailable", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result is returned straight from the control.
-            bool returnValue = this.ocx.GetIsVideoCrossbarAvailable();
-            return returnValue;
+            return this.ocx.GetIsVideoCrossbarAvailable();
         }
 
         /// <summary>
@@ -845,8 +814,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetIsVideoQualityAvailable", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The bool comes directly from the control.
-            bool returnValue = this.ocx.GetIsVideoQualityAvailable();
-            return returnValue;
+            return this.ocx.GetIsVideoQualityAvailable();
         }
 
         /// <summary>
@@ -857,8 +825,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetIsVideoPortAvailable", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The value is passed back as reported.
-            bool returnValue = this.ocx.GetIsVideoPortAvailable();
-            return returnValue;
+            return this.ocx.GetIsVideoPortAvailable();
         }
 
         /// <summary>
@@ -869,8 +836,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetIsVideoInterlaced", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The control's answer is returned unchanged.
-            bool returnValue = this.ocx.GetIsVideoInterlaced();
-            return returnValue;
+            return this.ocx.GetIsVideoInterlaced();
         }
 
         /// <summary>
@@ -881,8 +847,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetIsWDMVideoDriver", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The bool is returned as the control gives it.
-            bool returnValue = this.ocx.GetIsWDMVideoDriver();
-            return returnValue;
+            return this.ocx.GetIsWDMVideoDriver();
         }
 
         /// <summary>
@@ -894,8 +859,7 @@ namespace Axvidgrab_NET {
             }
             // File-name getters return the control's string as is; null or empty results are
             // passed back untouched, and no check that the file exists is made here.
-            string returnValue = this.ocx.GetLast_BurstFrameCapture_FileName();
-            return returnValue;
+            return this.ocx.GetLast_BurstFrameCapture_FileName();
         }
 
         /// <summary>
@@ -906,8 +870,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetLast_CaptureFrameTo_FileName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The name is read from the control on each call rather than stored by this class.
-            string returnValue = this.ocx.GetLast_CaptureFrameTo_FileName();
-            return returnValue;
+            return this.ocx.GetLast_CaptureFrameTo_FileName();
         }
 
         /// <summary>
@@ -918,8 +881,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetLast_Recording_FileName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The string is handed back without path handling on this side.
-            string returnValue = this.ocx.GetLast_Recording_FileName();
-            return returnValue;
+            return this.ocx.GetLast_Recording_FileName();
         }
 
         /// <summary>
@@ -930,8 +892,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetLast_Clip_Played", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The string is returned exactly as the control reports it.
-            string returnValue = this.ocx.GetLast_Clip_Played();
-            return returnValue;
+            return this.ocx.GetLast_Clip_Played();
         }
 
         /// <summary>
@@ -941,10 +902,7 @@ namespace Axvidgrab_NET {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetMotionDetector_GlobalMotionRatio", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast keeps the return type double regardless of the interface's declared numeric
-            // type.
-            double returnValue = ((double)(this.ocx.GetMotionDetector_GlobalMotionRatio()));
-            return returnValue;
+            return this.ocx.GetMotionDetector_GlobalMotionRatio();
         }
 
         /// <summary>
@@ -956,8 +914,7 @@ namespace Axvidgrab_NET {
             }
             // The grid X count, the grid Y count and grid validity are three separate reads, each
             // guarded and sent to the control on its own.
-            int returnValue = this.ocx.GetMotionDetector_GridXCount();
-            return returnValue;
+            return this.ocx.GetMotionDetector_GridXCount();
         }
 
         /// <summary>
@@ -969,8 +926,7 @@ namespace Axvidgrab_NET {
             }
             // A caller combining this with GetMotionDetector_GridXCount gets two independent
             // reads, not one consistent snapshot.
-            int returnValue = this.ocx.GetMotionDetector_GridYCount();
-            return returnValue;
+            return this.ocx.GetMotionDetector_GridYCount();
         }
 
         /// <summary>
@@ -981,8 +937,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetMotionDetector_IsGridValid", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The bool is returned unchanged, and the count getters above do not consult it.
-            bool returnValue = this.ocx.GetMotionDetector_IsGridValid();
-            return returnValue;
+            return this.ocx.GetMotionDetector_IsGridValid();
         }
 
         /// <summary>
@@ -994,8 +949,7 @@ namespace Axvidgrab_NET {
             }
             // The enum value is returned as the control gives it, and it may hold a number with no
             // named member.
-            vidgrab_NET.TxMpegStreamType returnValue = this.ocx.GetMpegStreamType();
-            return returnValue;
+            return this.ocx.GetMpegStreamType();
         }
 
         /// <summary>
@@ -1007,8 +961,7 @@ namespace Axvidgrab_NET {
             }
             // The index is read fresh from the control, so it reflects any change the control made
             // after SetPlaylistIndex.
-            int returnValue = this.ocx.GetPlaylistIndex();
-            return returnValue;
+            return this.ocx.GetPlaylistIndex();
         }
 
         /// <summary>
@@ -1019,8 +972,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetParentWindow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The int is returned unchanged, the same type SetParentWindow accepts.
-            int returnValue = this.ocx.GetParentWindow();
-            return returnValue;
+            return this.ocx.GetParentWindow();
         }
 
         /// <summary>
@@ -1030,10 +982,8 @@ namespace Axvidgrab_NET {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPlayerDuration", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast keeps the return type double. The duration set through SetPlayerDuration is
-            // not echoed from this class.
-            double returnValue = ((double)(this.ocx.GetPlayerDuration()));
-            return returnValue;
+            // The duration set through SetPlayerDuration is not echoed from this class.
+            return this.ocx.GetPlayerDuration();
         }
 
         /// <summary>
@@ -1043,9 +993,8 @@ namespace Axvidgrab_NET {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPlayerFrameCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The frame count is returned as a double, not an int, through the same cast pattern.
-            double returnValue = ((double)(this.ocx.GetPlayerFrameCount()));
-            return returnValue;
+            // The frame count is returned as a double, not an int.
+            return this.ocx.GetPlayerFrameCount();
         }
 
         /// <summary>
@@ -1057,8 +1006,7 @@ namespace Axvidgrab_NET {
             }
             // Frame and time positions are read by separate calls, so the two results can describe
             // slightly different moments while playback runs.
-            double returnValue = ((double)(this.ocx.GetPlayerFramePosition()));
-            return returnValue;
+            return this.ocx.GetPlayerFramePosition();
         }
 
         /// <summary>
@@ -1068,9 +1016,8 @@ namespace Axvidgrab_NET {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPlayerTimePosition", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The time position is read live from the control and cast to double.
-            double returnValue = ((double)(this.ocx.GetPlayerTimePosition()));
-            return returnValue;
+            // The time position is read live from the control.
+            return this.ocx.GetPlayerTimePosition();
         }
 
         /// <summary>
@@ -1081,8 +1028,7 @@ namespace Axvidgrab_NET {
                 throw new AxHost.InvalidActiveXStateException("GetPlayerFrameRate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The rate is returned as a double; no frame or time arithmetic is done on this side.
-            double returnValue = ((double)(this.ocx.GetPlayerFrameRate()));
-            return returnValue;
+            return this.ocx.GetPlayerFrameRate();
         }
 
         /// <summary>
@@ -1094,8 +1040,7 @@ namespace Axvidgrab_NET {
             }
             // The TxPlayerState value is passed back as the control reports it, on a fresh read
             // each call.
-            vidgrab_NET.TxPlayerState returnValue = this.ocx.GetPlayerState();
-            return returnValue;
+            return this.ocx.GetPlayerState();
         }
     }
 }

@@ -145,7 +145,7 @@ namespace Axvidgrab_NET {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ColorKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ColorKey = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.ColorKey = GetOleColorFromColor(value);
             }
         }
         
