@@ -5,7 +5,7 @@ namespace vidgrab_NET
     using System.Runtime.InteropServices;
     using stdole;
 
-    [ComImport, Guid("8644ADB3-E750-4770-BDBC-6AF4D89D861A"), TypeLibType(4160)]
+    [ComImport, Guid("8644ADB3-E750-4770-BDBC-6AF4D89D861A"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IVideoGrabberNET
     {
         [DispId(0xcf), MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,10 +3,10 @@ namespace vidgrab_NET
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("FE828F38-C15E-4D67-9CF5-673C21E7D9D5")]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IVideoGrabberNETEvents
     {
         [DispId(207)]
